@@ -52,7 +52,7 @@ namespace DormeVan.WinTruck
 		}
 
 		/// <summary>The name in memory table tableName of the row whose keyColumn is the value; the value itself when not found.</summary>
-		private static string Name(string tableName, string keyColumn, object value, string nameColumn)
+		private static string LookupName(string tableName, string keyColumn, object value, string nameColumn)
 		{
 			string key = GHelper.GetDBString(value);
 			DataRow[] rows = frmMain.memoryDB.Tables[tableName].Select(keyColumn + "='" + key.Replace("'", "''") + "'");
@@ -61,7 +61,7 @@ namespace DormeVan.WinTruck
 
 		private void frmTtruckSourceMng_Load(object sender, EventArgs e)
 		{
-			this.Text = "车源管理 - " + this.id;
+			this.Text = (this.mode == "NP" ? "新增车源 - 外贸作业 " : "车源管理 - 外贸作业 ") + this.id;
 			DataSet ds = WSLayer.GetFTJobByFTJobID(this.id);
 			if (ds == null || ds.Tables["FTJob"].Rows.Count == 0)
 			{
@@ -70,10 +70,10 @@ namespace DormeVan.WinTruck
 			}
 			DataRow job = ds.Tables["FTJob"].Rows[0];
 			this.UTEFTJobID.Text = GHelper.GetDBString(job["FTJobID"]);
-			this.UTECustomer.Text = Name("Coagent", "CoagentID", job["CustomerID"], "CoagentNameCN");
+			this.UTECustomer.Text = LookupName("Coagent", "CoagentID", job["CustomerID"], "CoagentNameCN");
 			this.UTEGoodsName.Text = GHelper.GetDBString(job["GoodsName"]);
-			this.UTEStartingPort.Text = Name("Port", "PortID", job["StartingPort"], "PortName");
-			this.UTEDestination.Text = Name("Port", "PortID", job["Destination"], "PortName");
+			this.UTEStartingPort.Text = LookupName("Port", "PortID", job["StartingPort"], "PortName");
+			this.UTEDestination.Text = LookupName("Port", "PortID", job["Destination"], "PortName");
 		}
 	}
 }
