@@ -17,9 +17,14 @@ namespace DormeVan.WinMain
 			string password = ConfigurationManager.AppSettings["Password"];
 
 			string guid = WebServicesLayer.Logon(operatorID, password);
-			if (string.IsNullOrEmpty(guid))
+			if (guid == null)
 			{
-				Helper.MsgError("登录失败：操作员 " + operatorID + " 未能登录，程序将退出。");
+				// The service could not be reached; WebServicesLayer has shown why.
+				return;
+			}
+			if (guid == "")
+			{
+				Helper.MsgError("登录失败：操作员 " + operatorID + " 的用户名或密码有误，程序将退出。");
 				return;
 			}
 			frmMain.guid = guid;

@@ -146,7 +146,7 @@ namespace DormeVan.WinMain
 
 		/// <summary>
 		/// Runs the chosen scheme (SecuObj row: Attribute2 = query factor) with the operator's
-		/// row security on this list (the RowSecu object whose Attribute1 is this form's name).
+		/// row security on this list under the scheme's SecuObjKey (e.g. "ForeignTradeMng").
 		/// </summary>
 		private void UCQueryScheme_ValueChanged(object sender, EventArgs e)
 		{
@@ -161,8 +161,7 @@ namespace DormeVan.WinMain
 			{
 				return;
 			}
-			DataRow[] rowSecu = secuObj.Select("SecuObjType='RowSecu' AND Attribute1='" + this.Name.Replace("'", "''") + "'");
-			this.secuString = rowSecu.Length == 0 ? "" : Helper.GetSecuString(this.Name, GHelper.GetDBString(rowSecu[0]["SecuObjKey"]));
+			this.secuString = Helper.GetSecuString(this.Name, GHelper.GetDBString(schemes[0]["SecuObjKey"]));
 			if (this.secuString == "")
 			{
 				Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了查询权限！");
