@@ -204,7 +204,7 @@ namespace DormeVan.WinForeignTrade
                     string accountID = GHelper.GetDBString(this.dsAccount.Tables["Account"].Rows[0]["AccountID"]);
                     // Quotes are doubled because the ID is placed inside a quoted SQL literal.
                     string condition = "WHERE AccountID='" + accountID.Replace("'", "''") + "'";
-                    this.dsJobBalance = this.WSLayer.GetFTJobBalanceByCondition(condition);
+                    this.dsJobBalance = WSLayer.GetFTJobBalanceByCondition(condition);
 
                     DataRow rowAccount = this.dsAccount.Tables["Account"].Rows[0];
                     this.ULTip.Text = "";
@@ -551,7 +551,7 @@ namespace DormeVan.WinForeignTrade
                 {
                     // The dataset is passed by ref, so whatever the call leaves in it replaces the
                     // local statement.
-                    isOK = this.WSLayer.SaveAccount2(ref this.dsAccount, this.dsJobBalance);
+                    isOK = WSLayer.SaveAccount2(ref this.dsAccount, this.dsJobBalance);
                 }
                 else if (this.mode == "M")
                 {

@@ -7,11 +7,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
 using DormeVan.Common;
-using DormeVan.Common.ShortMessage;
 using DormeVan.WinMain;
 using DormeVan.Common.Data;
-using DormeVan.WinDataSet.WinJob;
-using DormeVan.WinDataSet.WinAccount;
 
 namespace DormeVan.WinForeignTrade
 {

@@ -15,7 +15,6 @@ using DormeVan.SystemFrameworks;
 using Microsoft.Web.Services3;
 
 using Infragistics.Win;
-using Infragistics.Shared;
 
 namespace DormeVan.WinForeignTrade
 {

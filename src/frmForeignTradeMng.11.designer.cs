@@ -2,64 +2,6 @@ namespace DormeVan.WinForeignTrade
 {
     public partial class frmForeignTradeMng : DormeVan.WinMain.frmBasePrint
     {
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEInsureFee;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNETotalValue;
-        private LHHComLib.ComboBoxHz2Py UCFeeType4;
-        private LHHComLib.ComboBoxHz2Py UCFeeType3;
-        private LHHComLib.ComboBoxHz2Py UCFeeType1;
-        private LHHComLib.ComboBoxHz2Py UCFeeType2;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEAgentFee;
-        private LHHComLib.ComboBoxHz2Py UCInsureMoneyType;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeeIncome4;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeeIncome3;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeeIncome2;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeeIncome1;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeePayout4;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeePayout3;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeePayout2;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeePayout1;
-        private LHHComLib.ComboBoxHz2Py UCFeeType7;
-        private LHHComLib.ComboBoxHz2Py UCFeeType8;
-        private LHHComLib.ComboBoxHz2Py UCFeeType6;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeeIncome8;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeeIncome7;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeeIncome6;
-        private LHHComLib.ComboBoxHz2Py UCFeeType5;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeeIncome5;
-        private LHHComLib.ComboBoxHz2Py UCFeeType9;
-        private LHHComLib.ComboBoxHz2Py UCFeeType10;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeeIncome10;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeeIncome9;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeePayout8;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeePayout7;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeePayout6;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeePayout5;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeePayout10;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEFeePayout9;
-        private Infragistics.Win.UltraWinEditors.UltraOptionSet ultraOptionSet1;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType1;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType10;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType9;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType8;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType7;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType6;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType5;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType4;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType3;
-        private LHHComLib.ComboBoxHz2Py UCMoneyType2;
-        private LHHComLib.ComboBoxHz2Py UCCustom1;
-        private LHHComLib.ComboBoxHz2Py UCCustom2;
-        private LHHComLib.ComboBoxHz2Py UCCustom3;
-        private LHHComLib.ComboBoxHz2Py UCCustom4;
-        private LHHComLib.ComboBoxHz2Py UCCustom8;
-        private LHHComLib.ComboBoxHz2Py UCCustom7;
-        private LHHComLib.ComboBoxHz2Py UCCustom6;
-        private LHHComLib.ComboBoxHz2Py UCCustom5;
-        private LHHComLib.ComboBoxHz2Py UCCustom10;
-        private LHHComLib.ComboBoxHz2Py UCCustom9;
-        private LHHComLib.ComboBoxCoagent UCCustomer;
-        private LHHComLib.ComboBoxCoagent UCSellers;
-        private LHHComLib.ComboBoxCoagent UCInsureCompany;
 
         private void UpdateFees()
         {

@@ -9,15 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Shared.Serialization;
 
-using PELNENO.LC.BaseClass;
-using PELNENO.LC.CompLib;
-using PELNENO.LC.Common;
-using PELNENO.LC.MainConsole;
-using PELNENO.LC.DataCompilation;
-using PELNENO.LC.WinLogin;
-using PELNENO.LC.WinTrace;
 using DormeVan.WinMain;
 #endregion
 

@@ -6,12 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.Web.Services3;
 using System.Web.Services;
-using com.common.classes;
-using com.common.applicationpages;
-using com.common.delegates;
-using com.common.libraries;
 using DormeVan.WinMain;
-using LHHComLib.DataConverter;
 
 namespace DormeVan.WinForeignTrade
 {

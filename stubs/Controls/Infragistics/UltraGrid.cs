@@ -1,0 +1,708 @@
+// Stand-in for the Infragistics UltraWinGrid UltraGrid control (not available here): a
+// DataGridView bound to a DataView, laid out from the designer's band and columns, with value
+// lists shown as text, the Infragistics events (InitializeLayout/Row, Before/AfterCellUpdate,
+// BeforeRowUpdate, BeforeRowsDeleted), a caption above and the band's summaries below.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    /// <summary>What the grid and the combo share: layout, data source and binding.</summary>
+    public partial class UltraGridBase : Control, ISupportInitialize
+    {
+        private object dataSource;
+
+        public UltraGridBase()
+        {
+            DisplayLayout = new UltraGridLayout(this);
+        }
+
+        public event InitializeLayoutEventHandler InitializeLayout;
+
+        public event InitializeRowEventHandler InitializeRow;
+
+        public UltraGridLayout DisplayLayout { get; private set; }
+
+        /// <summary>A DataView, DataTable or DataSet (first table, or DataMember); binds at once.</summary>
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                dataSource = value;
+                Bind();
+            }
+        }
+
+        public string DataMember { get; set; }
+
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+
+        /// <summary>The bound view, or null.</summary>
+        internal DataView View { get; private set; }
+
+        /// <summary>Binds again to the data source.</summary>
+        public void DataBind()
+        {
+            Bind();
+        }
+
+        /// <summary>The first band; made from the data when the designer gave none.</summary>
+        internal UltraGridBand RootBand
+        {
+            get
+            {
+                if (DisplayLayout.Bands.Count == 0)
+                {
+                    DisplayLayout.BandsSerializer.Add(new UltraGridBand(View == null ? string.Empty : View.Table.TableName, -1));
+                }
+                return DisplayLayout.Bands[0];
+            }
+        }
+
+        private void Bind()
+        {
+            DataView view = dataSource as DataView;
+            if (view == null && dataSource is DataTable)
+            {
+                view = ((DataTable)dataSource).DefaultView;
+            }
+            DataSet ds = dataSource as DataSet;
+            if (view == null && ds != null && ds.Tables.Count > 0)
+            {
+                view = (string.IsNullOrEmpty(DataMember) ? ds.Tables[0] : ds.Tables[DataMember]).DefaultView;
+            }
+            View = view;
+            if (view != null)
+            {
+                UltraGridBand band = RootBand;
+                foreach (DataColumn dc in view.Table.Columns)
+                {
+                    if (!band.Columns.Exists(dc.ColumnName))
+                    {
+                        band.Columns.Add(dc.ColumnName).Header.VisiblePosition = band.Columns.Count + 1000;
+                    }
+                }
+            }
+            OnBind(view);
+            if (view != null && InitializeLayout != null)
+            {
+                InitializeLayout(this, new InitializeLayoutEventArgs(DisplayLayout));
+            }
+            OnBound();
+        }
+
+        /// <summary>Shows the view (before InitializeLayout is raised).</summary>
+        internal virtual void OnBind(DataView view)
+        {
+        }
+
+        /// <summary>Finishes binding (after InitializeLayout is raised).</summary>
+        internal virtual void OnBound()
+        {
+        }
+
+        internal void RaiseInitializeRow(UltraGridRow row, bool reInitialize)
+        {
+            if (InitializeRow != null)
+            {
+                InitializeRow(this, new InitializeRowEventArgs(row, reInitialize));
+            }
+        }
+
+        internal virtual void RefreshSummaries()
+        {
+        }
+
+        internal virtual void OnFiltersChanged()
+        {
+        }
+
+        internal virtual void OnLayoutChanged()
+        {
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    public partial class UltraGrid : UltraGridBase
+    {
+        private readonly DataGridView grid;
+        private readonly Label captionLabel;
+        private readonly Label summaryLabel;
+        private readonly HashSet<DataRow> editedRows = new HashSet<DataRow>();
+        private DataView boundView;
+        private bool binding;
+
+        public UltraGrid()
+        {
+            grid = new DataGridView();
+            grid.Dock = DockStyle.Fill;
+            grid.BindingContext = new BindingContext();
+            grid.AutoGenerateColumns = false;
+            grid.AllowUserToAddRows = false;
+            grid.AllowUserToDeleteRows = false;
+            grid.AllowUserToResizeRows = false;
+            grid.RowHeadersWidth = 24;
+            grid.BackgroundColor = SystemColors.Window;
+            grid.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
+            grid.CellFormatting += OnCellFormatting;
+            grid.CellParsing += OnCellParsing;
+            grid.CellValidating += OnCellValidating;
+            grid.CellValueChanged += OnCellValueChanged;
+            grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
+            grid.RowValidating += OnRowValidating;
+            grid.DefaultValuesNeeded += OnDefaultValuesNeeded;
+            grid.DataError += OnDataError;
+            grid.KeyDown += OnGridKeyDown;
+            captionLabel = new Label();
+            captionLabel.Dock = DockStyle.Top;
+            captionLabel.Height = 20;
+            captionLabel.TextAlign = ContentAlignment.MiddleLeft;
+            captionLabel.BackColor = SystemColors.ControlDark;
+            captionLabel.ForeColor = SystemColors.ControlLightLight;
+            captionLabel.Visible = false;
+            summaryLabel = new Label();
+            summaryLabel.Dock = DockStyle.Bottom;
+            summaryLabel.Height = 20;
+            summaryLabel.TextAlign = ContentAlignment.MiddleLeft;
+            summaryLabel.BorderStyle = BorderStyle.FixedSingle;
+            summaryLabel.Visible = false;
+            Controls.Add(grid);
+            Controls.Add(summaryLabel);
+            Controls.Add(captionLabel);
+        }
+
+        public event CellEventHandler AfterCellUpdate;
+
+        public event BeforeCellUpdateEventHandler BeforeCellUpdate;
+
+        public event CancelableRowEventHandler BeforeRowUpdate;
+
+        public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+
+        public event EventHandler AfterRowsDeleted;
+
+        /// <summary>The inner DataGridView.</summary>
+        public DataGridView GridView
+        {
+            get { return grid; }
+        }
+
+        /// <summary>The caption shown above the rows.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                captionLabel.Text = value;
+                captionLabel.Visible = !string.IsNullOrEmpty(value);
+            }
+        }
+
+        /// <summary>The text of the summary line under the rows.</summary>
+        public string SummaryText
+        {
+            get { return summaryLabel.Text; }
+        }
+
+        public RowsCollection Rows
+        {
+            get { return new RowsCollection(RowCount, GetRow); }
+        }
+
+        public Selected Selected
+        {
+            get
+            {
+                List<UltraGridRow> rows = new List<UltraGridRow>();
+                List<int> indexes = new List<int>();
+                foreach (DataGridViewRow r in grid.SelectedRows)
+                {
+                    if (!r.IsNewRow)
+                    {
+                        indexes.Add(r.Index);
+                    }
+                }
+                indexes.Sort();
+                foreach (int i in indexes)
+                {
+                    rows.Add(GetRow(i));
+                }
+                return new Selected(new SelectedRowsCollection(rows));
+            }
+        }
+
+        public UltraGridRow ActiveRow
+        {
+            get
+            {
+                DataGridViewRow r = grid.CurrentRow;
+                return r == null || r.IsNewRow || r.Index < 0 || r.Index >= RowCount() ? null : GetRow(r.Index);
+            }
+            set
+            {
+                if (value == null || value.GridRow == null)
+                {
+                    return;
+                }
+                foreach (DataGridViewCell c in value.GridRow.Cells)
+                {
+                    if (c.Visible)
+                    {
+                        grid.CurrentCell = c;
+                        return;
+                    }
+                }
+            }
+        }
+
+        public UltraGridCell ActiveCell
+        {
+            get
+            {
+                DataGridViewCell c = grid.CurrentCell;
+                UltraGridRow row = ActiveRow;
+                if (c == null || row == null)
+                {
+                    return null;
+                }
+                return new UltraGridCell(row, (UltraGridColumn)grid.Columns[c.ColumnIndex].Tag);
+            }
+            set
+            {
+                if (value != null && value.GridCell != null)
+                {
+                    grid.CurrentCell = value.GridCell;
+                }
+            }
+        }
+
+        private int RowCount()
+        {
+            if (boundView == null)
+            {
+                return 0;
+            }
+            int n = grid.Rows.Count;
+            if (grid.AllowUserToAddRows && n > 0 && grid.Rows[n - 1].IsNewRow)
+            {
+                n--;
+            }
+            return Math.Min(n, boundView.Count);
+        }
+
+        private UltraGridRow GetRow(int index)
+        {
+            DataGridViewRow r = grid.Rows[index];
+            DataRowView v = r.DataBoundItem as DataRowView ?? boundView[index];
+            return new UltraGridRow(RootBand, v, r, index);
+        }
+
+        internal override void OnBind(DataView view)
+        {
+            binding = true;
+            if (boundView != null)
+            {
+                boundView.ListChanged -= OnListChanged;
+            }
+            editedRows.Clear();
+            grid.DataSource = null;
+            grid.Columns.Clear();
+            boundView = view;
+            if (view != null)
+            {
+                List<UltraGridColumn> columns = new List<UltraGridColumn>(RootBand.Columns);
+                columns.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : a.Index.CompareTo(b.Index));
+                foreach (UltraGridColumn col in columns)
+                {
+                    col.GridColumn = null;
+                    if (!view.Table.Columns.Contains(col.Key))
+                    {
+                        continue;
+                    }
+                    Type type = view.Table.Columns[col.Key].DataType;
+                    DataGridViewColumn c = type == typeof(bool) || col.Style == ColumnStyle.CheckBox ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    c.Name = col.Key;
+                    c.DataPropertyName = view.Table.Columns[col.Key].ColumnName;
+                    c.SortMode = DataGridViewColumnSortMode.Automatic;
+                    c.Tag = col;
+                    grid.Columns.Add(c);
+                    col.GridColumn = c;
+                    col.Sync();
+                }
+                grid.DataSource = view;
+                view.ListChanged += OnListChanged;
+            }
+            binding = false;
+        }
+
+        internal override void OnBound()
+        {
+            OnLayoutChanged();
+            if (boundView != null)
+            {
+                foreach (UltraGridColumn col in RootBand.Columns)
+                {
+                    if (col.SortIndicator == SortIndicator.Ascending || col.SortIndicator == SortIndicator.Descending)
+                    {
+                        ApplySort(col);
+                    }
+                }
+            }
+            InitializeAllRows();
+            RefreshSummaries();
+        }
+
+        internal override void OnLayoutChanged()
+        {
+            UltraGridOverride o = DisplayLayout.Override;
+            bool canAdd = o.AllowAddNew != AllowAddNew.Default && o.AllowAddNew != AllowAddNew.No;
+            grid.ReadOnly = o.AllowUpdate == DefaultableBoolean.False;
+            grid.AllowUserToAddRows = canAdd && boundView != null && boundView.AllowNew;
+            if (DisplayLayout.Bands.Count > 0)
+            {
+                grid.ColumnHeadersVisible = RootBand.ColHeadersVisible;
+            }
+        }
+
+        internal void ApplySort(UltraGridColumn col)
+        {
+            if (col.GridColumn == null || col.GridColumn.DataGridView != grid || binding)
+            {
+                return;
+            }
+            if (col.SortIndicator == SortIndicator.Ascending)
+            {
+                grid.Sort(col.GridColumn, ListSortDirection.Ascending);
+            }
+            else if (col.SortIndicator == SortIndicator.Descending)
+            {
+                grid.Sort(col.GridColumn, ListSortDirection.Descending);
+            }
+        }
+
+        private void InitializeAllRows()
+        {
+            int n = RowCount();
+            for (int i = 0; i < n; i++)
+            {
+                RaiseInitializeRow(GetRow(i), false);
+            }
+        }
+
+        internal override void RefreshSummaries()
+        {
+            if (boundView == null || DisplayLayout.Bands.Count == 0 || RootBand.Summaries.Count == 0)
+            {
+                summaryLabel.Visible = false;
+                return;
+            }
+            RowsCollection rows = Rows;
+            List<string> texts = new List<string>();
+            foreach (SummarySettings s in RootBand.Summaries)
+            {
+                if (s.SummaryType == SummaryType.Custom && s.CustomSummaryCalculator != null)
+                {
+                    s.CustomSummaryCalculator.BeginCustomSummary(s, rows);
+                    foreach (UltraGridRow row in rows)
+                    {
+                        s.CustomSummaryCalculator.AggregateCustomSummary(s, row);
+                    }
+                    s.SummaryValue = s.CustomSummaryCalculator.EndCustomSummary(s, rows);
+                }
+                else if (s.SummaryType == SummaryType.Count)
+                {
+                    s.SummaryValue = rows.Count;
+                }
+                else if (s.SummaryType == SummaryType.Sum && s.SourceColumn != null)
+                {
+                    decimal sum = 0m;
+                    foreach (UltraGridRow row in rows)
+                    {
+                        object v = row.Cells[s.SourceColumn].Value;
+                        if (v != null && v != DBNull.Value)
+                        {
+                            sum += Convert.ToDecimal(v, CultureInfo.CurrentCulture);
+                        }
+                    }
+                    s.SummaryValue = sum;
+                }
+                texts.Add(s.SummaryText);
+            }
+            summaryLabel.Text = string.Join("    ", texts.ToArray());
+            summaryLabel.Visible = true;
+        }
+
+        /// <summary>Commits the edit in progress to the bound row.</summary>
+        public void UpdateData()
+        {
+            if (boundView == null)
+            {
+                return;
+            }
+            grid.EndEdit();
+            UltraGridRow row = ActiveRow;
+            if (row != null && editedRows.Contains(row.View.Row))
+            {
+                if (!RaiseBeforeRowUpdate(row))
+                {
+                    return;
+                }
+            }
+            CurrencyManager cm = grid.BindingContext[boundView] as CurrencyManager;
+            if (cm != null)
+            {
+                cm.EndCurrentEdit();
+            }
+        }
+
+        /// <summary>Deletes the selected rows (or the active row when none is selected) unless BeforeRowsDeleted cancels.</summary>
+        public void DeleteSelectedRows()
+        {
+            if (boundView == null || DisplayLayout.Override.AllowDelete == DefaultableBoolean.False)
+            {
+                return;
+            }
+            List<UltraGridRow> rows = new List<UltraGridRow>(Selected.Rows);
+            if (rows.Count == 0 && ActiveRow != null)
+            {
+                rows.Add(ActiveRow);
+            }
+            if (rows.Count == 0)
+            {
+                return;
+            }
+            BeforeRowsDeletedEventArgs e = new BeforeRowsDeletedEventArgs(rows.ToArray(), true);
+            if (BeforeRowsDeleted != null)
+            {
+                BeforeRowsDeleted(this, e);
+            }
+            if (e.Cancel)
+            {
+                return;
+            }
+            grid.CancelEdit();
+            CurrencyManager cm = grid.BindingContext[boundView] as CurrencyManager;
+            if (cm != null)
+            {
+                cm.EndCurrentEdit();
+            }
+            foreach (UltraGridRow row in rows)
+            {
+                editedRows.Remove(row.View.Row);
+                row.View.Delete();
+            }
+            RefreshSummaries();
+            if (AfterRowsDeleted != null)
+            {
+                AfterRowsDeleted(this, EventArgs.Empty);
+            }
+        }
+
+        private bool RaiseBeforeRowUpdate(UltraGridRow row)
+        {
+            CancelableRowEventArgs e = new CancelableRowEventArgs(row);
+            if (BeforeRowUpdate != null)
+            {
+                BeforeRowUpdate(this, e);
+            }
+            if (!e.Cancel)
+            {
+                editedRows.Remove(row.View.Row);
+            }
+            return !e.Cancel;
+        }
+
+        private UltraGridCell CellAt(int rowIndex, int columnIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= RowCount() || columnIndex < 0)
+            {
+                return null;
+            }
+            return new UltraGridCell(GetRow(rowIndex), (UltraGridColumn)grid.Columns[columnIndex].Tag);
+        }
+
+        /// <summary>The data value for a text typed into a cell of the column.</summary>
+        private static object ParseValue(UltraGridColumn col, object formatted, Type type)
+        {
+            if (formatted is bool || formatted is CheckState)
+            {
+                return formatted is CheckState ? (object)((CheckState)formatted == CheckState.Checked) : formatted;
+            }
+            string text = Convert.ToString(formatted);
+            ValueList list = col.ResolveValueList();
+            if (list != null)
+            {
+                ValueListItem item = list.ValueListItems.FindByText(text) ?? list.ValueListItems.FindByDataValue(text);
+                if (item != null)
+                {
+                    return item.DataValue;
+                }
+            }
+            if (text.Length == 0 && type != typeof(string))
+            {
+                return DBNull.Value;
+            }
+            try
+            {
+                return Convert.ChangeType(text, type, CultureInfo.CurrentCulture);
+            }
+            catch (Exception)
+            {
+                return text;
+            }
+        }
+
+        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex < 0 || e.RowIndex < 0)
+            {
+                return;
+            }
+            UltraGridColumn col = grid.Columns[e.ColumnIndex].Tag as UltraGridColumn;
+            ValueList list = col == null ? null : col.ResolveValueList();
+            if (list != null)
+            {
+                e.Value = list.GetText(e.Value);
+                e.FormattingApplied = true;
+            }
+        }
+
+        private void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        {
+            UltraGridColumn col = grid.Columns[e.ColumnIndex].Tag as UltraGridColumn;
+            if (col != null && col.ResolveValueList() != null)
+            {
+                e.Value = ParseValue(col, e.Value, e.DesiredType);
+                e.ParsingApplied = true;
+            }
+        }
+
+        private bool RaiseBeforeCellUpdate(int rowIndex, int columnIndex, object formatted)
+        {
+            UltraGridCell cell = CellAt(rowIndex, columnIndex);
+            if (cell == null || BeforeCellUpdate == null)
+            {
+                return true;
+            }
+            Type type = boundView.Table.Columns[cell.Column.Key].DataType;
+            BeforeCellUpdateEventArgs args = new BeforeCellUpdateEventArgs(cell, ParseValue(cell.Column, formatted, type));
+            BeforeCellUpdate(this, args);
+            return !args.Cancel;
+        }
+
+        private void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (binding || !grid.IsCurrentCellDirty || grid.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                return;
+            }
+            if (!RaiseBeforeCellUpdate(e.RowIndex, e.ColumnIndex, e.FormattedValue))
+            {
+                grid.CancelEdit();
+            }
+        }
+
+        private void OnCurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            DataGridViewCell cell = grid.CurrentCell;
+            if (binding || !grid.IsCurrentCellDirty || !(cell is DataGridViewCheckBoxCell))
+            {
+                return;
+            }
+            if (RaiseBeforeCellUpdate(cell.RowIndex, cell.ColumnIndex, cell.EditedFormattedValue))
+            {
+                grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+            else
+            {
+                grid.CancelEdit();
+                grid.RefreshEdit();
+            }
+        }
+
+        private void OnCellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            UltraGridCell cell = binding ? null : CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell == null)
+            {
+                return;
+            }
+            editedRows.Add(cell.Row.View.Row);
+            if (AfterCellUpdate != null)
+            {
+                AfterCellUpdate(this, new CellEventArgs(cell));
+            }
+            RaiseInitializeRow(cell.Row, true);
+            RefreshSummaries();
+        }
+
+        private void OnRowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (binding || e.RowIndex < 0 || e.RowIndex >= RowCount())
+            {
+                return;
+            }
+            UltraGridRow row = GetRow(e.RowIndex);
+            if (editedRows.Contains(row.View.Row) && !RaiseBeforeRowUpdate(row))
+            {
+                e.Cancel = true;
+            }
+        }
+
+        private void OnDefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        {
+            foreach (UltraGridColumn col in RootBand.Columns)
+            {
+                if (col.DefaultCellValue != null && col.GridColumn != null)
+                {
+                    e.Row.Cells[col.GridColumn.Index].Value = col.DefaultCellValue;
+                }
+            }
+        }
+
+        private void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+        }
+
+        private void OnGridKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete && !grid.IsCurrentCellInEditMode)
+            {
+                DeleteSelectedRows();
+                e.Handled = true;
+            }
+        }
+
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (binding)
+            {
+                return;
+            }
+            if (e.ListChangedType == ListChangedType.Reset)
+            {
+                InitializeAllRows();
+            }
+            else if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex >= 0 && e.NewIndex < RowCount())
+            {
+                RaiseInitializeRow(GetRow(e.NewIndex), true);
+            }
+            RefreshSummaries();
+        }
+    }
+}
