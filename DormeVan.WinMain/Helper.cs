@@ -115,7 +115,7 @@ namespace DormeVan.WinMain
 			return true;
 		}
 
-		/// <summary>Read-only list grid: whole-row selection, no add/edit/delete, caption text.</summary>
+		/// <summary>Read-only list grid: no add, edit or delete; caption text.</summary>
 		public static void InitUltraGrid(UltraGrid grid, string text)
 		{
 			grid.Text = text;
@@ -123,11 +123,9 @@ namespace DormeVan.WinMain
 			o.AllowAddNew = AllowAddNew.No;
 			o.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
 			o.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
-			o.CellClickAction = CellClickAction.RowSelect;
-			o.SelectTypeRow = SelectType.Single;
 		}
 
-		/// <summary>Editable grid: cells edited in place, rows may be added and deleted, caption text.</summary>
+		/// <summary>Editable grid: cells edited in place, rows added (template row at the bottom) and deleted; caption text.</summary>
 		public static void InitUltraGridWithEdit(UltraGrid grid, string text)
 		{
 			grid.Text = text;
@@ -135,8 +133,6 @@ namespace DormeVan.WinMain
 			o.AllowAddNew = AllowAddNew.TemplateOnBottom;
 			o.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
 			o.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
-			o.CellClickAction = CellClickAction.EditAndSelectText;
-			o.SelectTypeRow = SelectType.Single;
 		}
 		#endregion
 

@@ -53,10 +53,9 @@ namespace DormeVan.WinMain
 
 			this.UTM.DockWithinContainer = this;
 			ComboBoxTool template = new ComboBoxTool("Template");
-			template.SharedProps.Caption = "模板";
 			PopupMenuTool printMenu = new PopupMenuTool("PMPrint");
 			this.UTM.Tools.AddRange(new ToolBase[] { template, printMenu });
-			printMenu.Tools.AddTool("Template");
+			printMenu.Tools.Add(template);
 			this.UDDBPrint.PopupItemProvider = this.UTM;
 			this.UDDBPrint.PopupItemKey = "PMPrint";
 			this.UDDBPrint.Click += new EventHandler(this.UDDBPrint_Click);
