@@ -33,6 +33,7 @@ namespace DormeVan.WinMain
 		public frmMain()
 		{
 			this.IsMdiContainer = true;
+			this.Size = new System.Drawing.Size(1024, 768);
 			this.WindowState = FormWindowState.Maximized;
 			this.Text = companyName + " - " + operatorName + " (" + operatorID + ")";
 
