@@ -902,16 +902,14 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 Appearance a = new Appearance();
-                if (GridRow != null)
+                UltraGrid grid = Band.Layout == null ? null : Band.Layout.Grid as UltraGrid;
+                if (grid != null && view != null)
                 {
-                    a.BackColor = GridRow.DefaultCellStyle.BackColor;
-                    a.ForeColor = GridRow.DefaultCellStyle.ForeColor;
-                    DataGridViewRow r = GridRow;
-                    a.Changed = x =>
-                    {
-                        r.DefaultCellStyle.BackColor = x.BackColor;
-                        r.DefaultCellStyle.ForeColor = x.ForeColor;
-                    };
+                    Color[] colors = grid.GetRowColors(view.Row);
+                    a.BackColor = colors[0];
+                    a.ForeColor = colors[1];
+                    DataRow row = view.Row;
+                    a.Changed = x => grid.SetRowColors(row, x.BackColor, x.ForeColor);
                 }
                 return a;
             }
@@ -1017,7 +1015,12 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 if (HasData)
                 {
-                    Row.View[Column.Key] = value ?? DBNull.Value;
+                    Row.View.Row[Column.Key] = value ?? DBNull.Value;
+                    UltraGrid grid = Row.Band.Layout == null ? null : Row.Band.Layout.Grid as UltraGrid;
+                    if (grid != null)
+                    {
+                        grid.OnCellSetByCode(Row);
+                    }
                 }
             }
         }

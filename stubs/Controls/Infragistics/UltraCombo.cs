@@ -88,6 +88,7 @@ namespace Infragistics.Win.UltraWinGrid
             combo.MaxDropDownItems = 16;
             combo.SelectedIndexChanged += OnComboSelectedIndexChanged;
             combo.TextChanged += OnComboTextChanged;
+            combo.Leave += OnComboLeave;
             readOnlyBox = new TextBox();
             readOnlyBox.Dock = DockStyle.Fill;
             readOnlyBox.ReadOnly = true;
@@ -316,6 +317,15 @@ namespace Infragistics.Win.UltraWinGrid
                     ?? FindTypedRow(text);
             }
             AfterChange();
+        }
+
+        /// <summary>On leaving, the text of a row found from typed text becomes that row's text.</summary>
+        private void OnComboLeave(object sender, EventArgs e)
+        {
+            if (selected != null && combo.Text != DisplayText(selected))
+            {
+                Select(selected);
+            }
         }
 
         /// <summary>Another way a typed text can name a row (none here; the LHHComLib combos add one).</summary>

@@ -142,8 +142,11 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly Label captionLabel;
         private readonly Label summaryLabel;
         private readonly HashSet<DataRow> editedRows = new HashSet<DataRow>();
+        private readonly Dictionary<DataRow, Color[]> rowColors = new Dictionary<DataRow, Color[]>();
         private DataView boundView;
         private bool binding;
+        private bool suppressCellEvents;
+        private KeyValuePair<DataRow, KeyValuePair<string, object>>? editStart;
 
         public UltraGrid()
         {
@@ -158,8 +161,7 @@ namespace Infragistics.Win.UltraWinGrid
             grid.BackgroundColor = SystemColors.Window;
             grid.SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
             grid.CellFormatting += OnCellFormatting;
-            grid.CellParsing += OnCellParsing;
-            grid.CellValidating += OnCellValidating;
+            grid.CellBeginEdit += OnCellBeginEdit;
             grid.CellValueChanged += OnCellValueChanged;
             grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
             grid.RowValidating += OnRowValidating;
@@ -172,6 +174,7 @@ namespace Infragistics.Win.UltraWinGrid
             captionLabel.TextAlign = ContentAlignment.MiddleLeft;
             captionLabel.BackColor = SystemColors.ControlDark;
             captionLabel.ForeColor = SystemColors.ControlLightLight;
+            captionLabel.Padding = new Padding(4, 0, 0, 0);
             captionLabel.Visible = false;
             summaryLabel = new Label();
             summaryLabel.Dock = DockStyle.Bottom;
@@ -319,6 +322,7 @@ namespace Infragistics.Win.UltraWinGrid
                 boundView.ListChanged -= OnListChanged;
             }
             editedRows.Clear();
+            rowColors.Clear();
             grid.DataSource = null;
             grid.Columns.Clear();
             boundView = view;
@@ -535,35 +539,17 @@ namespace Infragistics.Win.UltraWinGrid
             return new UltraGridCell(GetRow(rowIndex), (UltraGridColumn)grid.Columns[columnIndex].Tag);
         }
 
-        /// <summary>The data value for a text typed into a cell of the column.</summary>
-        private static object ParseValue(UltraGridColumn col, object formatted, Type type)
+        /// <summary>Back and fore colour given to a row by InitializeRow (Color.Empty when none).</summary>
+        internal Color[] GetRowColors(DataRow row)
         {
-            if (formatted is bool || formatted is CheckState)
-            {
-                return formatted is CheckState ? (object)((CheckState)formatted == CheckState.Checked) : formatted;
-            }
-            string text = Convert.ToString(formatted);
-            ValueList list = col.ResolveValueList();
-            if (list != null)
-            {
-                ValueListItem item = list.ValueListItems.FindByText(text) ?? list.ValueListItems.FindByDataValue(text);
-                if (item != null)
-                {
-                    return item.DataValue;
-                }
-            }
-            if (text.Length == 0 && type != typeof(string))
-            {
-                return DBNull.Value;
-            }
-            try
-            {
-                return Convert.ChangeType(text, type, CultureInfo.CurrentCulture);
-            }
-            catch (Exception)
-            {
-                return text;
-            }
+            Color[] colors;
+            return rowColors.TryGetValue(row, out colors) ? colors : new Color[] { Color.Empty, Color.Empty };
+        }
+
+        internal void SetRowColors(DataRow row, Color back, Color fore)
+        {
+            rowColors[row] = new Color[] { back, fore };
+            grid.Invalidate();
         }
 
         private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -571,6 +557,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.ColumnIndex < 0 || e.RowIndex < 0)
             {
                 return;
+            }
+            if (boundView != null && e.RowIndex < boundView.Count && rowColors.Count > 0)
+            {
+                Color[] colors = GetRowColors(boundView[e.RowIndex].Row);
+                if (!colors[0].IsEmpty)
+                {
+                    e.CellStyle.BackColor = colors[0];
+                }
+                if (!colors[1].IsEmpty)
+                {
+                    e.CellStyle.ForeColor = colors[1];
+                }
             }
             UltraGridColumn col = grid.Columns[e.ColumnIndex].Tag as UltraGridColumn;
             ValueList list = col == null ? null : col.ResolveValueList();
@@ -581,73 +579,95 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        private void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            UltraGridColumn col = grid.Columns[e.ColumnIndex].Tag as UltraGridColumn;
-            if (col != null && col.ResolveValueList() != null)
-            {
-                e.Value = ParseValue(col, e.Value, e.DesiredType);
-                e.ParsingApplied = true;
-            }
-        }
-
-        private bool RaiseBeforeCellUpdate(int rowIndex, int columnIndex, object formatted)
-        {
-            UltraGridCell cell = CellAt(rowIndex, columnIndex);
-            if (cell == null || BeforeCellUpdate == null)
-            {
-                return true;
-            }
-            Type type = boundView.Table.Columns[cell.Column.Key].DataType;
-            BeforeCellUpdateEventArgs args = new BeforeCellUpdateEventArgs(cell, ParseValue(cell.Column, formatted, type));
-            BeforeCellUpdate(this, args);
-            return !args.Cancel;
-        }
-
-        private void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
-        {
-            if (binding || !grid.IsCurrentCellDirty || grid.CurrentCell is DataGridViewCheckBoxCell)
-            {
-                return;
-            }
-            if (!RaiseBeforeCellUpdate(e.RowIndex, e.ColumnIndex, e.FormattedValue))
-            {
-                grid.CancelEdit();
-            }
+            UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+            editStart = cell == null ? (KeyValuePair<DataRow, KeyValuePair<string, object>>?)null : new KeyValuePair<DataRow, KeyValuePair<string, object>>(cell.Row.View.Row, new KeyValuePair<string, object>(cell.Column.Key, cell.Value));
         }
 
         private void OnCurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
-            DataGridViewCell cell = grid.CurrentCell;
-            if (binding || !grid.IsCurrentCellDirty || !(cell is DataGridViewCheckBoxCell))
-            {
-                return;
-            }
-            if (RaiseBeforeCellUpdate(cell.RowIndex, cell.ColumnIndex, cell.EditedFormattedValue))
+            if (!binding && grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell)
             {
                 grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
-            else
-            {
-                grid.CancelEdit();
-                grid.RefreshEdit();
-            }
         }
 
+        /// <summary>After the grid committed a user's edit: maps a typed value-list text to its data value,
+        /// raises BeforeCellUpdate with the old value back in the cell (Cancel keeps it), then AfterCellUpdate.</summary>
         private void OnCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            UltraGridCell cell = binding ? null : CellAt(e.RowIndex, e.ColumnIndex);
+            UltraGridCell cell = binding || suppressCellEvents ? null : CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null)
             {
                 return;
             }
-            editedRows.Add(cell.Row.View.Row);
+            DataRow row = cell.Row.View.Row;
+            object newValue = cell.Value;
+            ValueList list = cell.Column.ResolveValueList();
+            if (list != null && newValue is string && list.ValueListItems.FindByDataValue(newValue) == null)
+            {
+                ValueListItem item = list.ValueListItems.FindByText((string)newValue);
+                if (item != null)
+                {
+                    newValue = item.DataValue;
+                }
+            }
+            object oldValue = newValue;
+            if (editStart.HasValue && editStart.Value.Key == row && editStart.Value.Value.Key == cell.Column.Key)
+            {
+                oldValue = editStart.Value.Value.Value;
+            }
+            editStart = null;
+            suppressCellEvents = true;
+            try
+            {
+                if (Equals(oldValue, newValue))
+                {
+                    if (!Equals(cell.Value, newValue))
+                    {
+                        cell.Value = newValue;
+                    }
+                    return;
+                }
+                cell.Value = oldValue;
+                BeforeCellUpdateEventArgs before = new BeforeCellUpdateEventArgs(cell, newValue);
+                if (BeforeCellUpdate != null)
+                {
+                    BeforeCellUpdate(this, before);
+                }
+                if (before.Cancel)
+                {
+                    grid.InvalidateRow(e.RowIndex);
+                    return;
+                }
+                cell.Value = newValue;
+            }
+            finally
+            {
+                suppressCellEvents = false;
+            }
+            editedRows.Add(row);
             if (AfterCellUpdate != null)
             {
                 AfterCellUpdate(this, new CellEventArgs(cell));
             }
             RaiseInitializeRow(cell.Row, true);
             RefreshSummaries();
+            grid.InvalidateRow(e.RowIndex);
+        }
+
+        /// <summary>Called after code set a cell's value: shows it and updates the summaries.</summary>
+        internal void OnCellSetByCode(UltraGridRow row)
+        {
+            if (row.GridRow != null && row.GridRow.Index >= 0)
+            {
+                grid.InvalidateRow(row.GridRow.Index);
+            }
+            if (!suppressCellEvents)
+            {
+                RefreshSummaries();
+            }
         }
 
         private void OnRowValidating(object sender, DataGridViewCellCancelEventArgs e)
