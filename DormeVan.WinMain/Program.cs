@@ -16,16 +16,28 @@ namespace DormeVan.WinMain
 			string operatorID = ConfigurationManager.AppSettings["OperatorID"];
 			string password = ConfigurationManager.AppSettings["Password"];
 
+			if (LogOn(operatorID, password))
+			{
+				Application.Run(new frmMain());
+			}
+		}
+
+		/// <summary>
+		/// Logs on through the service and sets the frmMain statics the screens read; false (with
+		/// the reason shown) when the program cannot go on.
+		/// </summary>
+		public static bool LogOn(string operatorID, string password)
+		{
 			string guid = WebServicesLayer.Logon(operatorID, password);
 			if (guid == null)
 			{
 				// The service could not be reached; WebServicesLayer has shown why.
-				return;
+				return false;
 			}
 			if (guid == "")
 			{
 				Helper.MsgError("登录失败：操作员 " + operatorID + " 的用户名或密码有误，程序将退出。");
-				return;
+				return false;
 			}
 			frmMain.guid = guid;
 			frmMain.operatorID = operatorID;
@@ -33,14 +45,14 @@ namespace DormeVan.WinMain
 			if (frmMain.memoryDB == null)
 			{
 				Helper.MsgError("无法读取系统数据，程序将退出。");
-				return;
+				return false;
 			}
 
 			DataRow[] operators = frmMain.memoryDB.Tables["Operator"].Select("OperatorID='" + operatorID.Replace("'", "''") + "'");
 			if (operators.Length == 0)
 			{
 				Helper.MsgError("操作员 " + operatorID + " 不存在，程序将退出。");
-				return;
+				return false;
 			}
 			frmMain.rowOperator = operators[0];
 			frmMain.operatorName = GHelper.GetDBString(frmMain.rowOperator["OperatorName"]);
@@ -54,7 +66,7 @@ namespace DormeVan.WinMain
 				frmMain.companyNameEN = GHelper.GetDBString(company.Rows[0]["CompanyNameEN"]);
 			}
 
-			Application.Run(new frmMain());
+			return true;
 		}
 	}
 }

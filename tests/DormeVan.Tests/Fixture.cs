@@ -23,7 +23,7 @@ namespace DormeVan.Tests
 		{
 			get
 			{
-				string dir = Path.GetDirectoryName(typeof(Service).Assembly.Location);
+				string dir = AppDomain.CurrentDomain.BaseDirectory;
 				while (!File.Exists(Path.Combine(dir, "DormeVan.slnx")))
 				{
 					dir = Path.GetDirectoryName(dir);
@@ -40,7 +40,7 @@ namespace DormeVan.Tests
 			}
 			string site = Path.Combine(RepoRoot, "stubs", "WebService", "site");
 			File.Delete(Path.Combine(site, "App_Data", "DormeVan.db"));
-			string exe = Path.Combine(Path.GetDirectoryName(typeof(Service).Assembly.Location), "Host.exe");
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Host.exe");
 			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + " \"" + site + "\"");
 			info.UseShellExecute = false;
 			info.RedirectStandardOutput = true;
