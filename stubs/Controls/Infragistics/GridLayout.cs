@@ -717,6 +717,13 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>Adds a row to the bound data of the grid showing this band (null when it cannot).</summary>
+        public UltraGridRow AddNew()
+        {
+            UltraGrid grid = Layout == null ? null : Layout.Grid as UltraGrid;
+            return grid == null ? null : grid.AddNewRow();
+        }
+
         internal void RefreshSummaries()
         {
             if (Layout != null && Layout.Grid != null)

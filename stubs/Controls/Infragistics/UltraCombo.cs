@@ -89,6 +89,7 @@ namespace Infragistics.Win.UltraWinGrid
             combo.SelectedIndexChanged += OnComboSelectedIndexChanged;
             combo.TextChanged += OnComboTextChanged;
             combo.Leave += OnComboLeave;
+            combo.LostFocus += OnComboLeave;
             readOnlyBox = new TextBox();
             readOnlyBox.Dock = DockStyle.Fill;
             readOnlyBox.ReadOnly = true;

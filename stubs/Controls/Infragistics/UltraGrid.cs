@@ -141,6 +141,8 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly DataGridView grid;
         private readonly Label captionLabel;
         private readonly Label summaryLabel;
+        private readonly Button addButton;
+        private readonly Panel footer;
         private readonly HashSet<DataRow> editedRows = new HashSet<DataRow>();
         private readonly Dictionary<DataRow, Color[]> rowColors = new Dictionary<DataRow, Color[]>();
         private DataView boundView;
@@ -165,7 +167,6 @@ namespace Infragistics.Win.UltraWinGrid
             grid.CellValueChanged += OnCellValueChanged;
             grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
             grid.RowValidating += OnRowValidating;
-            grid.DefaultValuesNeeded += OnDefaultValuesNeeded;
             grid.DataError += OnDataError;
             grid.KeyDown += OnGridKeyDown;
             captionLabel = new Label();
@@ -177,13 +178,23 @@ namespace Infragistics.Win.UltraWinGrid
             captionLabel.Padding = new Padding(4, 0, 0, 0);
             captionLabel.Visible = false;
             summaryLabel = new Label();
-            summaryLabel.Dock = DockStyle.Bottom;
-            summaryLabel.Height = 20;
+            summaryLabel.Dock = DockStyle.Fill;
             summaryLabel.TextAlign = ContentAlignment.MiddleLeft;
             summaryLabel.BorderStyle = BorderStyle.FixedSingle;
-            summaryLabel.Visible = false;
+            addButton = new Button();
+            addButton.Dock = DockStyle.Left;
+            addButton.Width = 24;
+            addButton.Text = "+";
+            addButton.Visible = false;
+            addButton.Click += delegate { AddNewRow(); };
+            footer = new Panel();
+            footer.Dock = DockStyle.Bottom;
+            footer.Height = 22;
+            footer.Visible = false;
+            footer.Controls.Add(summaryLabel);
+            footer.Controls.Add(addButton);
             Controls.Add(grid);
-            Controls.Add(summaryLabel);
+            Controls.Add(footer);
             Controls.Add(captionLabel);
         }
 
@@ -299,12 +310,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 return 0;
             }
-            int n = grid.Rows.Count;
-            if (grid.AllowUserToAddRows && n > 0 && grid.Rows[n - 1].IsNewRow)
-            {
-                n--;
-            }
-            return Math.Min(n, boundView.Count);
+            return Math.Min(grid.Rows.Count, boundView.Count);
         }
 
         private UltraGridRow GetRow(int index)
@@ -375,7 +381,8 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridOverride o = DisplayLayout.Override;
             bool canAdd = o.AllowAddNew != AllowAddNew.Default && o.AllowAddNew != AllowAddNew.No;
             grid.ReadOnly = o.AllowUpdate == DefaultableBoolean.False;
-            grid.AllowUserToAddRows = canAdd && boundView != null && boundView.AllowNew;
+            addButton.Visible = canAdd && boundView != null && boundView.AllowNew;
+            footer.Visible = addButton.Visible || summaryLabel.Text.Length > 0;
             if (DisplayLayout.Bands.Count > 0)
             {
                 grid.ColumnHeadersVisible = RootBand.ColHeadersVisible;
@@ -411,7 +418,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (boundView == null || DisplayLayout.Bands.Count == 0 || RootBand.Summaries.Count == 0)
             {
-                summaryLabel.Visible = false;
+                summaryLabel.Text = string.Empty;
+                footer.Visible = addButton.Visible;
                 return;
             }
             RowsCollection rows = Rows;
@@ -447,7 +455,7 @@ namespace Infragistics.Win.UltraWinGrid
                 texts.Add(s.SummaryText);
             }
             summaryLabel.Text = string.Join("    ", texts.ToArray());
-            summaryLabel.Visible = true;
+            footer.Visible = true;
         }
 
         /// <summary>Commits the edit in progress to the bound row.</summary>
@@ -471,6 +479,38 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 cm.EndCurrentEdit();
             }
+        }
+
+        /// <summary>Adds a row to the bound view (also the + button and the Insert key when AllowAddNew allows it),
+        /// filled with the columns' DefaultCellValue, and makes it the active row.</summary>
+        internal UltraGridRow AddNewRow()
+        {
+            if (boundView == null || !boundView.AllowNew)
+            {
+                return null;
+            }
+            UpdateData();
+            DataRowView v = boundView.AddNew();
+            foreach (UltraGridColumn col in RootBand.Columns)
+            {
+                if (col.DefaultCellValue != null && boundView.Table.Columns.Contains(col.Key))
+                {
+                    v.Row[col.Key] = col.DefaultCellValue;
+                }
+            }
+            v.EndEdit();
+            for (int i = 0; i < RowCount(); i++)
+            {
+                if (boundView[i].Row == v.Row)
+                {
+                    UltraGridRow row = GetRow(i);
+                    RaiseInitializeRow(row, false);
+                    ActiveRow = row;
+                    RefreshSummaries();
+                    return row;
+                }
+            }
+            return null;
         }
 
         /// <summary>Deletes the selected rows (or the active row when none is selected) unless BeforeRowsDeleted cancels.</summary>
@@ -683,17 +723,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        private void OnDefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
-        {
-            foreach (UltraGridColumn col in RootBand.Columns)
-            {
-                if (col.DefaultCellValue != null && col.GridColumn != null)
-                {
-                    e.Row.Cells[col.GridColumn.Index].Value = col.DefaultCellValue;
-                }
-            }
-        }
-
         private void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             e.ThrowException = false;
@@ -704,6 +733,11 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.KeyCode == Keys.Delete && !grid.IsCurrentCellInEditMode)
             {
                 DeleteSelectedRows();
+                e.Handled = true;
+            }
+            else if (e.KeyCode == Keys.Insert && addButton.Visible)
+            {
+                AddNewRow();
                 e.Handled = true;
             }
         }
