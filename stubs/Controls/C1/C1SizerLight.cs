@@ -30,12 +30,6 @@ namespace C1.Win.C1Sizer
             autoResize[control] = value;
         }
 
-        public bool GetAutoResize(Control control)
-        {
-            bool value;
-            return autoResize.TryGetValue(control, out value) && value;
-        }
-
         public void BeginInit()
         {
         }

@@ -233,14 +233,6 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>A check box; CheckedValue reads and takes the stored value (bool, "True"/"1", DBNull).</summary>
     public partial class UltraCheckEditor : CheckBox
     {
-        private Appearance appearance = new Appearance();
-
-        public Appearance Appearance
-        {
-            get { return appearance; }
-            set { appearance = value ?? new Appearance(); }
-        }
-
         public object CheckedValue
         {
             get { return Checked; }

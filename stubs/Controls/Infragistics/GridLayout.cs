@@ -135,8 +135,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int VisiblePosition { get; set; }
 
-        public Appearance Appearance { get; set; }
-
         internal virtual void OnChanged()
         {
         }
@@ -256,8 +254,6 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnStyle Style { get; set; }
         public string Format { get; set; }
         public Type DataType { get; set; }
-        public string MaskInput { get; set; }
-        public bool Nullable { get; set; }
 
         /// <summary>The value list in effect (ValueList given as object or as key), or null.</summary>
         internal ValueList ResolveValueList()
@@ -419,13 +415,11 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public UltraGridBand Band { get; private set; }
-        public string Key { get; set; }
         public SummaryType SummaryType { get; set; }
         public ICustomSummaryCalculator CustomSummaryCalculator { get; set; }
         public UltraGridColumn SourceColumn { get; set; }
         public SummaryPosition SummaryPosition { get; set; }
         public UltraGridColumn SummaryPositionColumn { get; set; }
-        public Appearance Appearance { get; set; }
         public object SummaryValue { get; internal set; }
 
         public string DisplayFormat
@@ -647,14 +641,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public void ClearAllFilters()
-        {
-            foreach (ColumnFilter f in filters)
-            {
-                f.FilterConditions.Clear();
-            }
-        }
-
         internal bool MeetsCriteria(DataRowView row)
         {
             foreach (ColumnFilter f in filters)
@@ -755,11 +741,6 @@ namespace Infragistics.Win.UltraWinGrid
             get { return bands[index]; }
         }
 
-        public UltraGridBand this[string key]
-        {
-            get { return bands.Find(b => b.Key == key); }
-        }
-
         public int IndexOf(UltraGridBand band)
         {
             return bands.IndexOf(band);
@@ -801,7 +782,6 @@ namespace Infragistics.Win.UltraWinGrid
     public partial class GroupByBox
     {
         public string Prompt { get; set; }
-        public bool Hidden { get; set; }
     }
 
     /// <summary>Default behaviour settings; AllowAddNew, AllowUpdate and AllowDelete are applied, the rest held.</summary>
@@ -845,9 +825,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance FixedHeaderAppearance { get; set; }
         public Appearance RowAlternateAppearance { get; set; }
         public Appearance SummaryValueAppearance { get; set; }
-        public Appearance CellAppearance { get; set; }
-        public Appearance HeaderAppearance { get; set; }
-        public Appearance RowAppearance { get; set; }
     }
 
     public partial class UltraGridLayout
@@ -870,7 +847,6 @@ namespace Infragistics.Win.UltraWinGrid
         public GroupByBox GroupByBox { get; private set; }
         public ScrollStyle ScrollStyle { get; set; }
         public bool UseFixedHeaders { get; set; }
-        public Appearance Appearance { get; set; }
     }
 
     /// <summary>A row of a grid or combo: a wrapper over the bound DataRowView (and the grid row showing it).</summary>
@@ -934,11 +910,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public bool IsActiveRow
-        {
-            get { return GridRow != null && GridRow.DataGridView != null && GridRow.DataGridView.CurrentRow == GridRow; }
-        }
-
         public override bool Equals(object obj)
         {
             UltraGridRow other = obj as UltraGridRow;
@@ -960,19 +931,9 @@ namespace Infragistics.Win.UltraWinGrid
             this.row = row;
         }
 
-        public int Count
-        {
-            get { return row.Band.Columns.Count; }
-        }
-
         public UltraGridCell this[string key]
         {
             get { return new UltraGridCell(row, row.Band.Columns[key]); }
-        }
-
-        public UltraGridCell this[int index]
-        {
-            get { return new UltraGridCell(row, row.Band.Columns[index]); }
         }
 
         public UltraGridCell this[UltraGridColumn column]
@@ -980,10 +941,6 @@ namespace Infragistics.Win.UltraWinGrid
             get { return new UltraGridCell(row, column); }
         }
 
-        public bool Exists(string key)
-        {
-            return row.Band.Columns.Exists(key);
-        }
     }
 
     public partial class UltraGridCell

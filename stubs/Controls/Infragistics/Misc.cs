@@ -60,14 +60,6 @@ namespace Infragistics.Win.Misc
 
     public partial class UltraDropDownButton : Button
     {
-        private Appearance appearance = new Appearance();
-
-        public Appearance Appearance
-        {
-            get { return appearance; }
-            set { appearance = value ?? new Appearance(); }
-        }
-
         /// <summary>Key of the popup tool shown by the provider (held only).</summary>
         public string PopupItemKey { get; set; }
 
@@ -107,10 +99,7 @@ namespace Infragistics.Win.Misc
             Padding = new Padding(2, HeaderHeight, 2, 2);
         }
 
-        public event EventHandler ExpandedStateChanged;
-
         public bool SupportThemes { get; set; }
-        public GroupBoxViewStyle ViewStyle { get; set; }
 
         public bool Expanded
         {
@@ -132,10 +121,6 @@ namespace Infragistics.Win.Misc
                 }
                 Size = value ? ExpandedSize : new Size(Width, HeaderHeight + 1);
                 Invalidate();
-                if (ExpandedStateChanged != null)
-                {
-                    ExpandedStateChanged(this, EventArgs.Empty);
-                }
             }
         }
 

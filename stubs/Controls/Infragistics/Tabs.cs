@@ -56,7 +56,6 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public string Key { get; set; }
         public string ToolTipText { get; set; }
-        public object Tag { get; set; }
 
         public string Text
         {
@@ -94,15 +93,6 @@ namespace Infragistics.Win.UltraWinTabControl
             }
         }
 
-        public int Index
-        {
-            get { return Owner == null ? -1 : Owner.Tabs.IndexOf(this); }
-        }
-
-        public bool Selected
-        {
-            get { return Owner != null && Owner.SelectedTab == this; }
-        }
     }
 
     public partial class UltraTabsCollection : IEnumerable<UltraTab>
@@ -149,13 +139,6 @@ namespace Infragistics.Win.UltraWinTabControl
             return tab;
         }
 
-        public UltraTab Add(string key, string text)
-        {
-            UltraTab tab = new UltraTab(key);
-            tab.Text = text;
-            return Add(tab);
-        }
-
         public void AddRange(UltraTab[] range)
         {
             foreach (UltraTab tab in range)
@@ -169,11 +152,6 @@ namespace Infragistics.Win.UltraWinTabControl
         public int IndexOf(UltraTab tab)
         {
             return tabs.IndexOf(tab);
-        }
-
-        public bool Exists(string key)
-        {
-            return tabs.Exists(t => t.Key == key);
         }
 
         public IEnumerator<UltraTab> GetEnumerator()

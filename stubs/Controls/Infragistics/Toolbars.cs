@@ -22,7 +22,6 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public string Key { get; private set; }
-        public object Tag { get; set; }
     }
 
     /// <summary>A tool with a drop-down list; Value is the chosen item's data value.</summary>
@@ -73,10 +72,6 @@ namespace Infragistics.Win.UltraWinToolbars
             set { SelectedItem = valueList.ValueListItems.FindByDataValue(value); }
         }
 
-        public string Text
-        {
-            get { return selectedItem == null ? string.Empty : selectedItem.DisplayText; }
-        }
     }
 
     public partial class ToolsCollection : IEnumerable<ToolBase>
@@ -116,11 +111,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public void AddRange(ToolBase[] range)
         {
             tools.AddRange(range);
-        }
-
-        public bool Exists(string key)
-        {
-            return tools.Exists(t => t.Key == key);
         }
 
         public IEnumerator<ToolBase> GetEnumerator()
@@ -166,8 +156,6 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             get { return toolbarSettings; }
         }
-
-        public ContainerControl DockWithinContainer { get; set; }
 
         public void BeginInit()
         {

@@ -99,10 +99,6 @@ namespace Infragistics.Win.UltraWinGrid
             Height = combo.PreferredHeight;
         }
 
-        public UltraCombo(System.ComponentModel.IContainer container) : this()
-        {
-        }
-
         public event EventHandler ValueChanged;
 
         /// <summary>The inner ComboBox.</summary>
@@ -179,12 +175,6 @@ namespace Infragistics.Win.UltraWinGrid
                     AfterChange();
                 }
             }
-        }
-
-        public bool IsDroppedDown
-        {
-            get { return combo.DroppedDown; }
-            set { combo.DroppedDown = value; }
         }
 
         protected override void OnGotFocus(EventArgs e)

@@ -28,7 +28,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridLayout DisplayLayout { get; private set; }
 
-        /// <summary>A DataView, DataTable or DataSet (first table, or DataMember); binds at once.</summary>
+        /// <summary>A DataView, DataTable or DataSet (its first table); binds at once.</summary>
         public object DataSource
         {
             get { return dataSource; }
@@ -38,8 +38,6 @@ namespace Infragistics.Win.UltraWinGrid
                 Bind();
             }
         }
-
-        public string DataMember { get; set; }
 
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 
@@ -75,7 +73,7 @@ namespace Infragistics.Win.UltraWinGrid
             DataSet ds = dataSource as DataSet;
             if (view == null && ds != null && ds.Tables.Count > 0)
             {
-                view = (string.IsNullOrEmpty(DataMember) ? ds.Tables[0] : ds.Tables[DataMember]).DefaultView;
+                view = ds.Tables[0].DefaultView;
             }
             View = view;
             if (view != null)
@@ -205,8 +203,6 @@ namespace Infragistics.Win.UltraWinGrid
         public event CancelableRowEventHandler BeforeRowUpdate;
 
         public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
-
-        public event EventHandler AfterRowsDeleted;
 
         /// <summary>The inner DataGridView.</summary>
         public DataGridView GridView
@@ -435,23 +431,6 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                     s.SummaryValue = s.CustomSummaryCalculator.EndCustomSummary(s, rows);
                 }
-                else if (s.SummaryType == SummaryType.Count)
-                {
-                    s.SummaryValue = rows.Count;
-                }
-                else if (s.SummaryType == SummaryType.Sum && s.SourceColumn != null)
-                {
-                    decimal sum = 0m;
-                    foreach (UltraGridRow row in rows)
-                    {
-                        object v = row.Cells[s.SourceColumn].Value;
-                        if (v != null && v != DBNull.Value)
-                        {
-                            sum += Convert.ToDecimal(v, CultureInfo.CurrentCulture);
-                        }
-                    }
-                    s.SummaryValue = sum;
-                }
                 texts.Add(s.SummaryText);
             }
             summaryLabel.Text = string.Join("    ", texts.ToArray());
@@ -550,10 +529,6 @@ namespace Infragistics.Win.UltraWinGrid
                 row.View.Delete();
             }
             RefreshSummaries();
-            if (AfterRowsDeleted != null)
-            {
-                AfterRowsDeleted(this, EventArgs.Empty);
-            }
         }
 
         private bool RaiseBeforeRowUpdate(UltraGridRow row)

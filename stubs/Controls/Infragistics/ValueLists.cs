@@ -15,11 +15,6 @@ namespace Infragistics.Win
         {
         }
 
-        public ValueListItem(object dataValue)
-        {
-            DataValue = dataValue;
-        }
-
         public ValueListItem(object dataValue, string displayText)
         {
             DataValue = dataValue;
@@ -34,8 +29,6 @@ namespace Infragistics.Win
             get { return displayText ?? (DataValue == null ? string.Empty : DataValue.ToString()); }
             set { displayText = value; }
         }
-
-        public object Tag { get; set; }
 
         public override string ToString()
         {
@@ -182,11 +175,6 @@ namespace Infragistics.Win
             get { return lists.Count; }
         }
 
-        public ValueList this[int index]
-        {
-            get { return lists[index]; }
-        }
-
         /// <summary>The list with that key; a missing key throws, as the screens expect.</summary>
         public ValueList this[string key]
         {
@@ -210,11 +198,6 @@ namespace Infragistics.Win
             ValueList list = new ValueList(key);
             lists.Add(list);
             return list;
-        }
-
-        public bool Exists(string key)
-        {
-            return Find(key) != null;
         }
 
         public void Clear()

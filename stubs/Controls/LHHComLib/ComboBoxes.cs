@@ -16,14 +16,6 @@ namespace LHHComLib
         private const string Letters = "ABCDEFGHJKLMNOPQRSTWXYZ";
         private static Encoding gb2312;
 
-        public ComboBoxHz2Py()
-        {
-        }
-
-        public ComboBoxHz2Py(IContainer container) : this()
-        {
-        }
-
         /// <summary>Binds the combo to a view, with the value and display columns named.</summary>
         public void Hz2HeadPyDataBind(DataView view, string valueMember, string displayMember)
         {
