@@ -89,6 +89,7 @@ namespace Infragistics.Win.UltraWinGrid
             combo.SelectedIndexChanged += OnComboSelectedIndexChanged;
             combo.TextChanged += OnComboTextChanged;
             combo.Leave += OnComboLeave;
+            combo.LostFocus += OnComboLeave;
             readOnlyBox = new TextBox();
             readOnlyBox.Dock = DockStyle.Fill;
             readOnlyBox.ReadOnly = true;
@@ -96,10 +97,6 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(combo);
             Controls.Add(readOnlyBox);
             Height = combo.PreferredHeight;
-        }
-
-        public UltraCombo(System.ComponentModel.IContainer container) : this()
-        {
         }
 
         public event EventHandler ValueChanged;
@@ -178,12 +175,6 @@ namespace Infragistics.Win.UltraWinGrid
                     AfterChange();
                 }
             }
-        }
-
-        public bool IsDroppedDown
-        {
-            get { return combo.DroppedDown; }
-            set { combo.DroppedDown = value; }
         }
 
         protected override void OnGotFocus(EventArgs e)

@@ -28,7 +28,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridLayout DisplayLayout { get; private set; }
 
-        /// <summary>A DataView, DataTable or DataSet (first table, or DataMember); binds at once.</summary>
+        /// <summary>A DataView, DataTable or DataSet (its first table); binds at once.</summary>
         public object DataSource
         {
             get { return dataSource; }
@@ -38,8 +38,6 @@ namespace Infragistics.Win.UltraWinGrid
                 Bind();
             }
         }
-
-        public string DataMember { get; set; }
 
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 
@@ -75,7 +73,7 @@ namespace Infragistics.Win.UltraWinGrid
             DataSet ds = dataSource as DataSet;
             if (view == null && ds != null && ds.Tables.Count > 0)
             {
-                view = (string.IsNullOrEmpty(DataMember) ? ds.Tables[0] : ds.Tables[DataMember]).DefaultView;
+                view = ds.Tables[0].DefaultView;
             }
             View = view;
             if (view != null)
@@ -141,6 +139,8 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly DataGridView grid;
         private readonly Label captionLabel;
         private readonly Label summaryLabel;
+        private readonly Button addButton;
+        private readonly Panel footer;
         private readonly HashSet<DataRow> editedRows = new HashSet<DataRow>();
         private readonly Dictionary<DataRow, Color[]> rowColors = new Dictionary<DataRow, Color[]>();
         private DataView boundView;
@@ -165,7 +165,6 @@ namespace Infragistics.Win.UltraWinGrid
             grid.CellValueChanged += OnCellValueChanged;
             grid.CurrentCellDirtyStateChanged += OnCurrentCellDirtyStateChanged;
             grid.RowValidating += OnRowValidating;
-            grid.DefaultValuesNeeded += OnDefaultValuesNeeded;
             grid.DataError += OnDataError;
             grid.KeyDown += OnGridKeyDown;
             captionLabel = new Label();
@@ -177,13 +176,23 @@ namespace Infragistics.Win.UltraWinGrid
             captionLabel.Padding = new Padding(4, 0, 0, 0);
             captionLabel.Visible = false;
             summaryLabel = new Label();
-            summaryLabel.Dock = DockStyle.Bottom;
-            summaryLabel.Height = 20;
+            summaryLabel.Dock = DockStyle.Fill;
             summaryLabel.TextAlign = ContentAlignment.MiddleLeft;
             summaryLabel.BorderStyle = BorderStyle.FixedSingle;
-            summaryLabel.Visible = false;
+            addButton = new Button();
+            addButton.Dock = DockStyle.Left;
+            addButton.Width = 24;
+            addButton.Text = "+";
+            addButton.Visible = false;
+            addButton.Click += delegate { AddNewRow(); };
+            footer = new Panel();
+            footer.Dock = DockStyle.Bottom;
+            footer.Height = 22;
+            footer.Visible = false;
+            footer.Controls.Add(summaryLabel);
+            footer.Controls.Add(addButton);
             Controls.Add(grid);
-            Controls.Add(summaryLabel);
+            Controls.Add(footer);
             Controls.Add(captionLabel);
         }
 
@@ -194,8 +203,6 @@ namespace Infragistics.Win.UltraWinGrid
         public event CancelableRowEventHandler BeforeRowUpdate;
 
         public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
-
-        public event EventHandler AfterRowsDeleted;
 
         /// <summary>The inner DataGridView.</summary>
         public DataGridView GridView
@@ -299,12 +306,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 return 0;
             }
-            int n = grid.Rows.Count;
-            if (grid.AllowUserToAddRows && n > 0 && grid.Rows[n - 1].IsNewRow)
-            {
-                n--;
-            }
-            return Math.Min(n, boundView.Count);
+            return Math.Min(grid.Rows.Count, boundView.Count);
         }
 
         private UltraGridRow GetRow(int index)
@@ -375,7 +377,8 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridOverride o = DisplayLayout.Override;
             bool canAdd = o.AllowAddNew != AllowAddNew.Default && o.AllowAddNew != AllowAddNew.No;
             grid.ReadOnly = o.AllowUpdate == DefaultableBoolean.False;
-            grid.AllowUserToAddRows = canAdd && boundView != null && boundView.AllowNew;
+            addButton.Visible = canAdd && boundView != null && boundView.AllowNew;
+            footer.Visible = addButton.Visible || summaryLabel.Text.Length > 0;
             if (DisplayLayout.Bands.Count > 0)
             {
                 grid.ColumnHeadersVisible = RootBand.ColHeadersVisible;
@@ -411,7 +414,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (boundView == null || DisplayLayout.Bands.Count == 0 || RootBand.Summaries.Count == 0)
             {
-                summaryLabel.Visible = false;
+                summaryLabel.Text = string.Empty;
+                footer.Visible = addButton.Visible;
                 return;
             }
             RowsCollection rows = Rows;
@@ -427,27 +431,10 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                     s.SummaryValue = s.CustomSummaryCalculator.EndCustomSummary(s, rows);
                 }
-                else if (s.SummaryType == SummaryType.Count)
-                {
-                    s.SummaryValue = rows.Count;
-                }
-                else if (s.SummaryType == SummaryType.Sum && s.SourceColumn != null)
-                {
-                    decimal sum = 0m;
-                    foreach (UltraGridRow row in rows)
-                    {
-                        object v = row.Cells[s.SourceColumn].Value;
-                        if (v != null && v != DBNull.Value)
-                        {
-                            sum += Convert.ToDecimal(v, CultureInfo.CurrentCulture);
-                        }
-                    }
-                    s.SummaryValue = sum;
-                }
                 texts.Add(s.SummaryText);
             }
             summaryLabel.Text = string.Join("    ", texts.ToArray());
-            summaryLabel.Visible = true;
+            footer.Visible = true;
         }
 
         /// <summary>Commits the edit in progress to the bound row.</summary>
@@ -471,6 +458,38 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 cm.EndCurrentEdit();
             }
+        }
+
+        /// <summary>Adds a row to the bound view (also the + button and the Insert key when AllowAddNew allows it),
+        /// filled with the columns' DefaultCellValue, and makes it the active row.</summary>
+        internal UltraGridRow AddNewRow()
+        {
+            if (boundView == null || !boundView.AllowNew)
+            {
+                return null;
+            }
+            UpdateData();
+            DataRowView v = boundView.AddNew();
+            foreach (UltraGridColumn col in RootBand.Columns)
+            {
+                if (col.DefaultCellValue != null && boundView.Table.Columns.Contains(col.Key))
+                {
+                    v.Row[col.Key] = col.DefaultCellValue;
+                }
+            }
+            v.EndEdit();
+            for (int i = 0; i < RowCount(); i++)
+            {
+                if (boundView[i].Row == v.Row)
+                {
+                    UltraGridRow row = GetRow(i);
+                    RaiseInitializeRow(row, false);
+                    ActiveRow = row;
+                    RefreshSummaries();
+                    return row;
+                }
+            }
+            return null;
         }
 
         /// <summary>Deletes the selected rows (or the active row when none is selected) unless BeforeRowsDeleted cancels.</summary>
@@ -510,10 +529,6 @@ namespace Infragistics.Win.UltraWinGrid
                 row.View.Delete();
             }
             RefreshSummaries();
-            if (AfterRowsDeleted != null)
-            {
-                AfterRowsDeleted(this, EventArgs.Empty);
-            }
         }
 
         private bool RaiseBeforeRowUpdate(UltraGridRow row)
@@ -683,17 +698,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        private void OnDefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
-        {
-            foreach (UltraGridColumn col in RootBand.Columns)
-            {
-                if (col.DefaultCellValue != null && col.GridColumn != null)
-                {
-                    e.Row.Cells[col.GridColumn.Index].Value = col.DefaultCellValue;
-                }
-            }
-        }
-
         private void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             e.ThrowException = false;
@@ -704,6 +708,11 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.KeyCode == Keys.Delete && !grid.IsCurrentCellInEditMode)
             {
                 DeleteSelectedRows();
+                e.Handled = true;
+            }
+            else if (e.KeyCode == Keys.Insert && addButton.Visible)
+            {
+                AddNewRow();
                 e.Handled = true;
             }
         }
