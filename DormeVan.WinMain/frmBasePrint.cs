@@ -51,7 +51,6 @@ namespace DormeVan.WinMain
 			this.UDDBPrint.Text = "打印";
 			this.UDDBPrint.Size = new Size(92, 24);
 
-			this.UTM.DockWithinContainer = this;
 			ComboBoxTool template = new ComboBoxTool("Template");
 			PopupMenuTool printMenu = new PopupMenuTool("PMPrint");
 			this.UTM.Tools.AddRange(new ToolBase[] { template, printMenu });

@@ -16,7 +16,6 @@ namespace DormeVan.Tests
 	/// </summary>
 	public static class Service
 	{
-		public const int Port = 18765;
 		private static Process host;
 
 		public static string RepoRoot
@@ -38,10 +37,13 @@ namespace DormeVan.Tests
 			{
 				return;
 			}
+			KeepTestSettings();
+			// The port of the service URL the program reads from the settings.
+			Uri url = new Uri(System.Configuration.ConfigurationManager.AppSettings[DormeVan.WinMain.frmMain.c_ServiceUriKey]);
 			string site = Path.Combine(RepoRoot, "stubs", "WebService", "site");
 			File.Delete(Path.Combine(site, "App_Data", "DormeVan.db"));
 			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Host.exe");
-			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + " \"" + site + "\"");
+			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\" " + url.Port + " \"" + site + "\"");
 			info.UseShellExecute = false;
 			info.RedirectStandardOutput = true;
 			host = Process.Start(info);
@@ -54,7 +56,7 @@ namespace DormeVan.Tests
 				{
 					using (WebClient client = new WebClient())
 					{
-						client.DownloadString("http://127.0.0.1:" + Port + "/Service.asmx?WSDL");
+						client.DownloadString(url + "?WSDL");
 					}
 					return;
 				}
@@ -67,6 +69,19 @@ namespace DormeVan.Tests
 					System.Threading.Thread.Sleep(300);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Mono's System.Web swaps in its web configuration system when the first SOAP proxy is made;
+		/// outside a web site it reads the entry program's settings, which a test run has not got.
+		/// Let the swap happen now, then put back the system that reads this assembly's App.config.
+		/// </summary>
+		private static void KeepTestSettings()
+		{
+			Type manager = typeof(System.Configuration.ConfigurationManager);
+			object settings = manager.GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+			new DormeVan.WinMain.WebService.Service().Dispose();
+			manager.GetMethod("ChangeConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { settings });
 		}
 
 		public static void Stop()
