@@ -167,6 +167,7 @@ namespace Infragistics.Win.UltraWinGrid
             grid.RowValidating += OnRowValidating;
             grid.DataError += OnDataError;
             grid.KeyDown += OnGridKeyDown;
+            grid.RowHeaderMouseClick += OnRowHeaderMouseClick;
             captionLabel = new Label();
             captionLabel.Dock = DockStyle.Top;
             captionLabel.Height = 20;
@@ -701,6 +702,16 @@ namespace Infragistics.Win.UltraWinGrid
         private void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             e.ThrowException = false;
+        }
+
+        /// <summary>Mono keeps the current row on a plain row-header click; make the clicked row the active one, as on Windows.</summary>
+        private void OnRowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (Control.ModifierKeys == Keys.None && e.RowIndex >= 0 && e.RowIndex < RowCount() && grid.CurrentCellAddress.Y != e.RowIndex)
+            {
+                ActiveRow = GetRow(e.RowIndex);
+                grid.Rows[e.RowIndex].Selected = true;
+            }
         }
 
         private void OnGridKeyDown(object sender, KeyEventArgs e)
