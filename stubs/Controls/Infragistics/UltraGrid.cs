@@ -167,7 +167,7 @@ namespace Infragistics.Win.UltraWinGrid
             grid.RowValidating += OnRowValidating;
             grid.DataError += OnDataError;
             grid.KeyDown += OnGridKeyDown;
-            grid.RowHeaderMouseClick += OnRowHeaderMouseClick;
+            grid.MouseDown += OnGridMouseDown;
             captionLabel = new Label();
             captionLabel.Dock = DockStyle.Top;
             captionLabel.Height = 20;
@@ -705,12 +705,13 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>Mono keeps the current row on a plain row-header click; make the clicked row the active one, as on Windows.</summary>
-        private void OnRowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void OnGridMouseDown(object sender, MouseEventArgs e)
         {
-            if (Control.ModifierKeys == Keys.None && e.RowIndex >= 0 && e.RowIndex < RowCount() && grid.CurrentCellAddress.Y != e.RowIndex)
+            DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+            if (e.Button == MouseButtons.Left && Control.ModifierKeys == Keys.None && hit.Type == DataGridViewHitTestType.RowHeader
+                && hit.RowIndex >= 0 && hit.RowIndex < RowCount() && grid.CurrentCellAddress.Y != hit.RowIndex)
             {
-                ActiveRow = GetRow(e.RowIndex);
-                grid.Rows[e.RowIndex].Selected = true;
+                ActiveRow = GetRow(hit.RowIndex);
             }
         }
 
