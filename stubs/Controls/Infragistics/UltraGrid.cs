@@ -167,6 +167,7 @@ namespace Infragistics.Win.UltraWinGrid
             grid.RowValidating += OnRowValidating;
             grid.DataError += OnDataError;
             grid.KeyDown += OnGridKeyDown;
+            grid.MouseDown += OnGridMouseDown;
             captionLabel = new Label();
             captionLabel.Dock = DockStyle.Top;
             captionLabel.Height = 20;
@@ -701,6 +702,17 @@ namespace Infragistics.Win.UltraWinGrid
         private void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             e.ThrowException = false;
+        }
+
+        /// <summary>Mono keeps the current row on a plain row-header click; make the clicked row the active one, as on Windows.</summary>
+        private void OnGridMouseDown(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+            if (e.Button == MouseButtons.Left && Control.ModifierKeys == Keys.None && hit.Type == DataGridViewHitTestType.RowHeader
+                && hit.RowIndex >= 0 && hit.RowIndex < RowCount() && grid.CurrentCellAddress.Y != hit.RowIndex)
+            {
+                ActiveRow = GetRow(hit.RowIndex);
+            }
         }
 
         private void OnGridKeyDown(object sender, KeyEventArgs e)
