@@ -60,10 +60,10 @@ namespace Infragistics.Win.Misc
 
     public partial class UltraDropDownButton : Button
     {
-        /// <summary>Key of the popup tool shown by the provider (held only).</summary>
+        /// <summary>Key of the popup tool shown by the provider (its arrow part; see ForWinMain.cs).</summary>
         public string PopupItemKey { get; set; }
 
-        /// <summary>The component providing the popup item, e.g. a toolbars manager (held only).</summary>
+        /// <summary>The component providing the popup item, e.g. a toolbars manager.</summary>
         public object PopupItemProvider { get; set; }
     }
 

@@ -168,6 +168,20 @@ public class Service : WebService
             a.MissingSchemaAction = MissingSchemaAction.AddWithKey;
             a.Fill(ds, tableName);
         }
+        // Auto-increment keys as in the product's schema, so rows the client adds get -1, -2, …
+        if (Schema.Tables.Contains(tableName))
+        {
+            foreach (DataColumn col in Schema.Tables[tableName].Columns)
+            {
+                DataColumn filled = ds.Tables[tableName].Columns[col.ColumnName];
+                if (col.AutoIncrement && filled != null)
+                {
+                    filled.AutoIncrementSeed = col.AutoIncrementSeed;
+                    filled.AutoIncrementStep = col.AutoIncrementStep;
+                    filled.AutoIncrement = true;
+                }
+            }
+        }
         return ds;
     }
 
