@@ -317,8 +317,8 @@ namespace DormeVan.WinMain
 					return true;
 				}
 			}
+			// CoagentInvoiceHeaderID is an auto-increment key: the new row gets -1 and the service numbers it.
 			DataRow newRow = table.NewRow();
-			newRow["CoagentInvoiceHeaderID"] = Guid.NewGuid().ToString();
 			newRow["CoagentID"] = coagentID;
 			newRow["InvoiceHeader"] = invoiceHeader;
 			table.Rows.Add(newRow);

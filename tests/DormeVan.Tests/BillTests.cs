@@ -272,6 +272,278 @@ namespace DormeVan.Tests
 			}
 		}
 
+		[Fact]
+		public void NewBillNeedsAnExistingCustomer()
+		{
+			LogOn();
+			using (frmMain main = new frmMain())
+			{
+				main.Show();
+				frmForeignTradeMng job = new frmForeignTradeMng();
+				job.mode = "N";
+				job.MdiParent = main;
+				job.Show();
+				Modal.Pump();
+				ShowTab(job, "Account");
+				bool opened = false;
+				Modal.OnDialog = delegate(Form f) { opened = true; f.DialogResult = DialogResult.Cancel; };
+				Click(job, "UBInvoiceNew");
+				Modal.OnDialog = null;
+				Assert.False(opened);
+				Assert.Contains("请选择已存在客户！", Modal.Messages);
+				job.Close();
+			}
+		}
+
+		[Fact]
+		public void BillOpensWithItsValuesSavesChangesAndVoidsAfterConfirming()
+		{
+			LogOn();
+			string jobID = NewJob(
+				"Income", "CG0001", "RMB", 800m, "CT000008", "SH",
+				"Payout", "CG0001", "RMB", 200m, "FT0024", "SH");
+			string accountID = NewAccount(jobID, "CG0001", "InvoiceAmount", 600m, "Memo", "原备注", "InvoiceHeader", "上海远洋贸易有限公司");
+			using (frmMain main = new frmMain())
+			{
+				main.Show();
+				frmForeignTradeMng job = OpenJob(main, jobID);
+				InBill(job, "UBInvoiceModify", delegate(frmFTJobAccountMng bill)
+				{
+					Assert.Equal("修改帐单", bill.Text);
+					Assert.Equal(accountID, bill.id);
+					Assert.Equal("CG0001", Combo(bill, "UCCoagent").Value);
+					Assert.True(Combo(bill, "UCCoagent").ReadOnly);
+					Assert.Equal("RMB", Combo(bill, "UCAccountMoneyType").Value);
+					Assert.Equal("Normal", Combo(bill, "UCAccountStatus").Value);
+					Assert.Equal("上海远洋贸易有限公司", Combo(bill, "UCInvoiceHeader").Text);
+					Assert.Equal(2, Field<UltraGrid>(bill, "UGBalance").Rows.Count);
+					Assert.Equal("人民币 陆佰元整", Field<Control>(bill, "UTESumUpper").Text);
+					Assert.True(Field<Button>(bill, "UBSave").Enabled);
+
+					Field<Control>(bill, "UTEInvoiceMemo").Text = "新备注";
+					Click(bill, "UBSave");
+					Assert.Contains("保存成功！", Modal.Messages);
+					Assert.Equal("新备注", WSLayer.GetAccountByAccountID(accountID).Tables["Account"].Rows[0]["Memo"]);
+
+					// Voiding asks first; No keeps the bill.
+					Combo(bill, "UCAccountStatus").Value = "Disabled";
+					Modal.Answer = DialogResult.No;
+					Click(bill, "UBSave");
+					Assert.Contains("确定要作废该帐单吗？", Modal.Messages);
+					Assert.Equal("Normal", WSLayer.GetAccountByAccountID(accountID).Tables["Account"].Rows[0]["AccountStatusID"]);
+					Modal.Answer = DialogResult.Yes;
+					Click(bill, "UBSave");
+					Modal.Answer = DialogResult.OK;
+					Assert.Equal("Disabled", WSLayer.GetAccountByAccountID(accountID).Tables["Account"].Rows[0]["AccountStatusID"]);
+				});
+				Assert.Equal(0, Lines(jobID).Select("AccountID IS NOT NULL").Length);
+				Assert.Equal(0, Field<UltraGrid>(job, "UGInvoice").Rows.Count);
+				job.Close();
+			}
+		}
+
+		[Fact]
+		public void DisabledBillIsRefusedAndLockedBillsShowWhy()
+		{
+			LogOn();
+			string jobID = NewJob(
+				"Income", "CG0001", "RMB", 100m, "FT0024", "SH",
+				"Income", "CG0003", "RMB", 100m, "FT0024", "SH",
+				"Income", "CG0004", "RMB", 100m, "FT0024", "SH",
+				"Income", "CG0005", "RMB", 100m, "FT0024", "SH",
+				"Income", "CG0008", "RMB", 100m, "FT0024", "SH");
+			string disabled = NewAccount(jobID, "CG0001", "AccountStatusID", "Disabled");
+			string split = NewAccount(jobID, "CG0003", "IsDispart", true);
+			string applied = NewAccount(jobID, "CG0004", "PayApplyResultID", "Approved");
+			string settled = NewAccount(jobID, "CG0005", "AccountStatusID", "Settle");
+			string taxed = NewAccount(jobID, "CG0008");
+			Sql("INSERT INTO TaxInvoiceAccount (TaxInvoiceAccountID, TaxInvoiceID, AccountID, Amount) VALUES (" + (900000 + DateTime.Now.Millisecond) + ", 'TI-1', '" + taxed + "', 100)");
+			using (frmMain main = new frmMain())
+			{
+				main.Show();
+				frmForeignTradeMng job = OpenJob(main, jobID);
+				UltraGrid invoices = Field<UltraGrid>(job, "UGInvoice");
+				Choose(invoices, "AccountID", disabled);
+				bool opened = false;
+				Modal.OnDialog = delegate(Form f) { opened = true; f.DialogResult = DialogResult.Cancel; };
+				Click(job, "UBInvoiceModify");
+				Modal.OnDialog = null;
+				Assert.False(opened);
+				Assert.Contains("该帐单已经作废，不能再修改！", Modal.Messages);
+
+				string[] ids = { split, applied, settled, taxed };
+				string[] tips = { "本帐单因为已部分核销而拆分，如需修改请先作废相关收付！", "本帐单已向上级提交了付款申请！", "本帐单已核销，如需修改请先作废相关收付！", "本帐单已开税票，如需修改请先作废相关税票！" };
+				for (int i = 0; i < ids.Length; i++)
+				{
+					string tip = tips[i];
+					Choose(invoices, "AccountID", ids[i]);
+					InBill(job, "UBInvoiceModify", delegate(frmFTJobAccountMng bill)
+					{
+						Assert.Equal(tip, Field<Control>(bill, "ULTip").Text);
+						Assert.False(Field<Button>(bill, "UBSave").Enabled);
+						Assert.True(Combo(bill, "UCAccountStatus").ReadOnly);
+					});
+				}
+				job.Close();
+			}
+		}
+
+		[Fact]
+		public void SaveChecksAndTheTotalsDirection()
+		{
+			LogOn();
+			object[] lines = new object[31 * 6];
+			for (int i = 0; i < 31; i++)
+			{
+				object[] line = { i < 15 ? "Income" : "Payout", "CG0004", "RMB", 10m, "FT0024", "SH" };
+				line.CopyTo(lines, i * 6);
+			}
+			string jobID = NewJob(lines);
+			using (frmMain main = new frmMain())
+			{
+				main.Show();
+				frmForeignTradeMng job = OpenJob(main, jobID);
+				InBill(job, "UBInvoiceNew", delegate(frmFTJobAccountMng bill)
+				{
+					Click(bill, "UBSave");
+					Assert.Contains("请选择单位名称！", Modal.Messages);
+					Combo(bill, "UCCoagent").Value = "CG0004";
+					Click(bill, "UBSave");
+					Assert.Contains("请选择币种！", Modal.Messages);
+					Combo(bill, "UCAccountMoneyType").Value = "RMB";
+					Modal.Pump();
+					// Payout 160 over income 150: direction Payout, amount unsigned.
+					Assert.Equal("Payout", Combo(bill, "UCBalanceDirection").Value);
+					Assert.Equal(10m, Convert.ToDecimal(Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(bill, "UNEInvoiceAmount").Value));
+					Assert.Equal("人民币 壹拾元整", Field<Control>(bill, "UTESumUpper").Text);
+
+					Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(bill, "UCEIsTaxInvoice").Checked = true;
+					Click(bill, "UBSave");
+					Assert.Contains("需开税票，请输入发票抬头！", Modal.Messages);
+					Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(bill, "UCEIsTaxInvoice").Checked = false;
+					Click(bill, "UBSave");
+					Assert.Contains("纳入帐单的费用项不能超过30项！", Modal.Messages);
+					Assert.Equal("N", bill.mode);
+
+					// One payout line less: income equals payout, which counts as Income.
+					ShowTab(bill, 1);
+					UltraGrid grid = Field<UltraGrid>(bill, "UGBalance");
+					grid.ActiveRow = grid.Rows[30];
+					Click(bill, "UBDelete");
+					Assert.Equal("Income", Combo(bill, "UCBalanceDirection").Value);
+					Assert.Equal("人民币 零元整", Field<Control>(bill, "UTESumUpper").Text);
+					Modal.Messages.Clear();
+					Click(bill, "UBSave");
+					Assert.Contains("保存成功！", Modal.Messages);
+				});
+				Assert.Equal(30, Lines(jobID).Select("AccountID IS NOT NULL").Length);
+				job.Close();
+			}
+		}
+
+		[Fact]
+		public void InvoiceHeadersFollowThePartnerAndPayApplyFillsTheBankAccount()
+		{
+			LogOn();
+			string jobID = NewJob(
+				"Income", "CG0001", "RMB", 100m, "FT0024", "SH",
+				"Income", "CG0005", "RMB", 100m, "FT0024", "SH");
+			string header = "新抬头" + jobID;
+			using (frmMain main = new frmMain())
+			{
+				main.Show();
+				frmForeignTradeMng job = OpenJob(main, jobID);
+				InBill(job, "UBInvoiceNew", delegate(frmFTJobAccountMng bill)
+				{
+					UltraCombo headers = Combo(bill, "UCInvoiceHeader");
+					Combo(bill, "UCCoagent").Value = "CG0001";
+					Assert.Equal(new[] { "上海远洋贸易有限公司" }, Values(headers, "InvoiceHeader"));
+					Combo(bill, "UCCoagent").Value = "CG0005";
+					Assert.Empty(Values(headers, "InvoiceHeader"));
+					headers.Text = header;
+					Click(bill, "UBSaveInvoiceHeader");
+					Assert.Contains("保存成功！", Modal.Messages);
+					Assert.Equal(1, WebServicesLayer.GetCoagentInvoiceHeaderByCondition("WHERE CoagentID='CG0005' AND InvoiceHeader='" + header + "'").Tables[0].Rows.Count);
+
+					Infragistics.Win.UltraWinEditors.UltraCheckEditor payApply = Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(bill, "UCEIsPayApply");
+					DataRow account = Field<DataSet>(bill, "dsAccount").Tables["Account"].Rows[0];
+					payApply.Checked = true;
+					Assert.Equal("中国银行上海分行  4000-9999-0001", Field<Control>(bill, "UTECoagentBankAccount").Text);
+					Assert.Equal("Applying", account["PayApplyResultID"]);
+					payApply.Checked = false;
+					Assert.Equal("Normal", account["PayApplyResultID"]);
+				});
+				job.Close();
+			}
+		}
+
+		[Fact]
+		public void OtherBranchesLinesNeedTheRightToBeBilled()
+		{
+			LogOn();
+			string jobID = NewJob(
+				"Income", "CG0001", "RMB", 100m, "FT0024", "SH",
+				"Income", "CG0006", "RMB", 100m, "FT0024", "SZ");
+			try
+			{
+				Assert.Equal(new[] { "CG0001", "CG0006" }, NewBillPartners(jobID));
+				LogOn("clerk", "clerk123");
+				Assert.Equal(new[] { "CG0006" }, NewBillPartners(jobID));
+			}
+			finally
+			{
+				LogOn();
+			}
+		}
+
+		/// <summary>The partners the new bill screen offers, opened as the job screen's bill New does.</summary>
+		private static string[] NewBillPartners(string jobID)
+		{
+			using (frmFTJobAccountMng bill = new frmFTJobAccountMng())
+			{
+				bill.mode = "N";
+				bill.dsJob = WSLayer.GetFTJobByFTJobID(jobID);
+				bill.dsJobBalanceInfo = WSLayer.GetFTJobBalanceByCondition("WHERE FTJobID='" + jobID + "'");
+				bill.Show();
+				Modal.Pump();
+				return Values(Combo(bill, "UCCoagent"), "CoagentID");
+			}
+		}
+
+		private static void ShowTab(object form, string key)
+		{
+			Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
+			tabs.SelectedTab = tabs.Tabs[key];
+			Modal.Pump();
+		}
+
+		private static void Choose(UltraGrid grid, string column, string value)
+		{
+			for (int i = 0; i < grid.Rows.Count; i++)
+			{
+				if (Convert.ToString(grid.Rows[i].Cells[column].Value) == value)
+				{
+					grid.ActiveRow = grid.Rows[i];
+					return;
+				}
+			}
+			throw new Exception("No row " + value);
+		}
+
+		/// <summary>Writes to the service stand-in's database what no web method writes (tax invoices).</summary>
+		private static void Sql(string sql)
+		{
+			Type type = Assembly.Load("Mono.Data.Sqlite, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756").GetType("Mono.Data.Sqlite.SqliteConnection");
+			string file = Path.Combine(Service.RepoRoot, "stubs", "WebService", "site", "App_Data", "DormeVan.db");
+			using (System.Data.Common.DbConnection connection = (System.Data.Common.DbConnection)Activator.CreateInstance(type, "Data Source=" + file))
+			{
+				connection.Open();
+				System.Data.Common.DbCommand command = connection.CreateCommand();
+				command.CommandText = sql;
+				command.ExecuteNonQuery();
+			}
+		}
+
 		private static string[] Values(UltraCombo combo, string column)
 		{
 			string[] values = new string[combo.Rows.Count];
@@ -293,6 +565,76 @@ namespace DormeVan.Tests
 				}
 			}
 			throw new Exception("No row of fee type " + feeTypeID);
+		}
+	}
+
+	/// <summary>The job screen's contract and the bill print through frmBasePrint's print button; truck source.</summary>
+	public class PrintTests
+	{
+		private static string Printed(string templateID, Action print)
+		{
+			string folder = System.Configuration.ConfigurationManager.AppSettings["PrintFolder"];
+			Directory.CreateDirectory(folder);
+			foreach (string old in Directory.GetFiles(folder, templateID + "_*.txt"))
+			{
+				File.Delete(old);
+			}
+			print();
+			string[] files = Directory.GetFiles(folder, templateID + "_*.txt");
+			Assert.Single(files);
+			return File.ReadAllText(files[0]);
+		}
+
+		[Fact]
+		public void ContractAndBillPrintTheirData()
+		{
+			BillTests.LogOn();
+			string jobID = BillTests.NewJob(
+				"Income", "CG0001", "RMB", 1200m, "CT000008", "SH",
+				"Income", "CG0001", "RMB", 300m, "CT000012", "SH");
+			using (frmMain main = new frmMain())
+			{
+				main.Show();
+				frmForeignTradeMng job = BillTests.OpenJob(main, jobID, "General");
+				string contract = Printed("FTJobContract", delegate { BillTests.Click(job, "UDDBPrint"); });
+				Assert.Contains("CoagentID=Shanghai Ocean Trading Co., Ltd.", contract);
+				Assert.Contains("Buyer: Shanghai Ocean Trading Co., Ltd.", contract);
+				Assert.Contains("BranchNameEN=DormeVan Shanghai Branch", contract);
+				Assert.DoesNotContain("{", contract);
+
+				Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = BillTests.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(job, "ultraTabControl1");
+				tabs.SelectedTab = tabs.Tabs["Account"];
+				Modal.Pump();
+				BillTests.InBill(job, "UBInvoiceNew", delegate(frmFTJobAccountMng bill)
+				{
+					BillTests.Combo(bill, "UCCoagent").Value = "CG0001";
+					BillTests.Combo(bill, "UCAccountMoneyType").Value = "RMB";
+					string printed = Printed("FTBalanceBill", delegate { BillTests.Click(bill, "UDDBPrint"); });
+					Assert.Contains("FTJobID=" + jobID, printed);
+					Assert.Contains("Customer=远洋贸易", printed);
+					Assert.Contains("关税: 1200", printed);
+					Assert.Contains("港杂费: 300", printed);
+				});
+				job.Close();
+			}
+		}
+
+		[Fact]
+		public void TruckSourceOpensForTheJob()
+		{
+			BillTests.LogOn();
+			using (frmMain main = new frmMain())
+			{
+				main.Show();
+				frmForeignTradeMng job = BillTests.OpenJob(main, "FTSH24110001", "General");
+				BillTests.Click(job, "UBTruckSource");
+				DormeVan.WinTruck.frmTtruckSourceMng truck = Assert.IsType<DormeVan.WinTruck.frmTtruckSourceMng>(main.ActiveMdiChild);
+				Assert.Equal("NP", truck.mode);
+				Assert.Equal("FTSH24110001", truck.id);
+				Assert.Contains("FTSH24110001", truck.Text);
+				truck.Close();
+				job.Close();
+			}
 		}
 	}
 }
