@@ -109,11 +109,11 @@ namespace DormeVan.WinForeignTrade
 
                 dr["CoagentID"] = Helper.GetControlValue(UCSellers);
                 dr["ContactName"] = UCSellersPIC.Text;
-                dr["ContactPhone"] = Helper.GetControlValue(UTECustomerTEL);
-                dr["ContactFax"] = Helper.GetControlValue(UTECustomerFAX);
-                dr["ContactMobile"] = Helper.GetControlValue(UTECustomerMobile);
-                dr["ContactEmail"] = Helper.GetControlValue(UTECustomerEmail);
-                dr["ContactMsn"] = Helper.GetControlValue(UTECustomerMsn);
+                dr["ContactPhone"] = Helper.GetControlValue(UTESellersTel);
+                dr["ContactFax"] = Helper.GetControlValue(UTESellersFAX);
+                dr["ContactMobile"] = Helper.GetControlValue(UTESellersMobile);
+                dr["ContactEmail"] = Helper.GetControlValue(UTESellersEmail);
+                dr["ContactMsn"] = Helper.GetControlValue(UTESellersMsn);
 
                 if (WebServicesLayer.SaveCoagentContact(ref ds))
                 {

@@ -414,14 +414,14 @@ namespace DormeVan.WinForeignTrade
 		{
 			// Toggles the same four income editors as the tab handler whenever the billing option
 			// changes, even while the form is loading.
-			if (ultraOptionSet1.Value.ToString() == "ALONE")
+			if (ultraOptionSet1.Value.ToString() == "ALL")
 			{
 				UNEFeeIncome3.Enabled = false;
 				UNEFeeIncome5.Enabled = false;
 				UNEFeeIncome6.Enabled = false;
 				UNEFeeIncome8.Enabled = false;
 			}
-			if (ultraOptionSet1.Value.ToString() == "ALL")
+			if (ultraOptionSet1.Value.ToString() == "ALONE")
 			{
 				UNEFeeIncome3.Enabled = true;
 				UNEFeeIncome5.Enabled = true;

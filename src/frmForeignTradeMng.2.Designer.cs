@@ -637,6 +637,7 @@ namespace DormeVan.WinForeignTrade
             this.UCCustomerPIC.Size = new System.Drawing.Size(84, 21);
             this.UCCustomerPIC.TabIndex = 36;
             this.UCCustomerPIC.ValueMember = "";
+            this.UCCustomerPIC.ValueChanged += new System.EventHandler(this.UCCustomerPIC_ValueChanged);
             // 
             // ultraLabel5
             // 

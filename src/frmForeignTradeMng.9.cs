@@ -40,7 +40,7 @@ namespace DormeVan.WinForeignTrade
 
             dr["FTJobStatusID"] = Helper.GetControlValue(UCFTJobStatusID);
             dr["CustomerID"] = Helper.GetControlValue(UCCustomer);
-            dr["CustomerPIC"] = Helper.GetControlValue(UCCustomerPIC);
+            dr["CustomerPIC"] = UCCustomerPIC.Text;
             dr["CustomerTEL"] = Helper.GetControlValue(UTECustomerTEL);
             dr["CustomerMobile"] = Helper.GetControlValue(UTECustomerMobile);
             dr["CustomerEmail"] = Helper.GetControlValue(UTECustomerEmail);
@@ -52,14 +52,14 @@ namespace DormeVan.WinForeignTrade
             dr["CreateTime"] = Helper.GetControlValue(UDTECreateTime);
             dr["Creator"] = Helper.GetControlValue(UCCreator);
             dr["SellerID"] = Helper.GetControlValue(UCSellers);
-            dr["SellerPIC"] = Helper.GetControlValue(UCSellersPIC);
+            dr["SellerPIC"] = UCSellersPIC.Text;
             dr["SellerMobile"] = Helper.GetControlValue(UTESellersMobile);
             dr["SellerTEL"] = Helper.GetControlValue(UTESellersTel);
             dr["SellerFAX"] = Helper.GetControlValue(UTESellersFAX);
             dr["SellerEmail"] = Helper.GetControlValue(UTESellersEmail);
             dr["SellerMsn"] = Helper.GetControlValue(UTESellersMsn);
             dr["CarrierID"] = Helper.GetControlValue(UCCarrier);
-            dr["CarrierPIC"] = Helper.GetControlValue(UCCarrierPIC);
+            dr["CarrierPIC"] = UCCarrierPIC.Text;
             dr["CarrierMobile"] = Helper.GetControlValue(UTECarrierMobile);
             dr["CarrierTEL"] = Helper.GetControlValue(UTECarrierTEL);
             dr["CarrierFAX"] = Helper.GetControlValue(UTECarrierFAX);

@@ -168,7 +168,23 @@ public class Service : WebService
             a.MissingSchemaAction = MissingSchemaAction.AddWithKey;
             a.Fill(ds, tableName);
         }
+        MarkAutoIncrement(ds.Tables[tableName]);
         return ds;
+    }
+
+    /// <summary>Gives back the auto-increment the schema declares (FTJobBalanceID, …), as an identity
+    /// column comes to the client, so rows can be added to a table the service returned.</summary>
+    private static void MarkAutoIncrement(DataTable t)
+    {
+        if (!Schema.Tables.Contains(t.TableName)) return;
+        foreach (DataColumn col in Schema.Tables[t.TableName].Columns)
+        {
+            if (!col.AutoIncrement || !t.Columns.Contains(col.ColumnName)) continue;
+            DataColumn c = t.Columns[col.ColumnName];
+            c.AutoIncrementSeed = col.AutoIncrementSeed;
+            c.AutoIncrementStep = col.AutoIncrementStep;
+            c.AutoIncrement = true;
+        }
     }
 
     private static DataSet Select(SqliteConnection c, string table, string condition)
@@ -228,6 +244,7 @@ public class Service : WebService
         a.DeleteCommand = b.GetDeleteCommand();
         a.InsertCommand.Transaction = a.UpdateCommand.Transaction = a.DeleteCommand.Transaction = tx;
         a.Update(t);
+        MarkAutoIncrement(t);
         return t;
     }
 
