@@ -101,6 +101,16 @@ namespace Infragistics.Win.Misc
 
         public bool SupportThemes { get; set; }
 
+        /// <summary>The panel's place, under the caption (Mono's docking does not leave out Padding).</summary>
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle r = ClientRectangle;
+                return new Rectangle(Padding.Left, Padding.Top, Math.Max(0, r.Width - Padding.Horizontal), Math.Max(0, r.Height - Padding.Vertical));
+            }
+        }
+
         public bool Expanded
         {
             get { return expanded; }
