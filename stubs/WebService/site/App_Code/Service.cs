@@ -168,21 +168,23 @@ public class Service : WebService
             a.MissingSchemaAction = MissingSchemaAction.AddWithKey;
             a.Fill(ds, tableName);
         }
-        // Auto-increment keys as in the product's schema, so rows the client adds get -1, -2, …
-        if (Schema.Tables.Contains(tableName))
-        {
-            foreach (DataColumn col in Schema.Tables[tableName].Columns)
-            {
-                DataColumn filled = ds.Tables[tableName].Columns[col.ColumnName];
-                if (col.AutoIncrement && filled != null)
-                {
-                    filled.AutoIncrementSeed = col.AutoIncrementSeed;
-                    filled.AutoIncrementStep = col.AutoIncrementStep;
-                    filled.AutoIncrement = true;
-                }
-            }
-        }
+        MarkAutoIncrement(ds.Tables[tableName]);
         return ds;
+    }
+
+    /// <summary>Gives back the auto-increment the schema declares (FTJobBalanceID, …), as an identity
+    /// column comes to the client, so rows can be added to a table the service returned.</summary>
+    private static void MarkAutoIncrement(DataTable t)
+    {
+        if (!Schema.Tables.Contains(t.TableName)) return;
+        foreach (DataColumn col in Schema.Tables[t.TableName].Columns)
+        {
+            if (!col.AutoIncrement || !t.Columns.Contains(col.ColumnName)) continue;
+            DataColumn c = t.Columns[col.ColumnName];
+            c.AutoIncrementSeed = col.AutoIncrementSeed;
+            c.AutoIncrementStep = col.AutoIncrementStep;
+            c.AutoIncrement = true;
+        }
     }
 
     private static DataSet Select(SqliteConnection c, string table, string condition)
@@ -242,6 +244,7 @@ public class Service : WebService
         a.DeleteCommand = b.GetDeleteCommand();
         a.InsertCommand.Transaction = a.UpdateCommand.Transaction = a.DeleteCommand.Transaction = tx;
         a.Update(t);
+        MarkAutoIncrement(t);
         return t;
     }
 
