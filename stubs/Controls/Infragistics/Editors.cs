@@ -173,11 +173,24 @@ namespace Infragistics.Win.UltraWinEditors
     {
         private Appearance appearance = new Appearance();
 
+        private const string c_DateFormat = "yyyy-MM-dd";
+
         public UltraDateTimeEditor()
         {
             Format = DateTimePickerFormat.Custom;
-            CustomFormat = "yyyy-MM-dd";
+            CustomFormat = c_DateFormat;
             ShowCheckBox = true;
+        }
+
+        /// <summary>An editor without a date shows no text; checking it starts from today.</summary>
+        protected override void OnValueChanged(EventArgs e)
+        {
+            if (Checked && base.Value == MinDate)
+            {
+                base.Value = System.DateTime.Today;
+            }
+            CustomFormat = Checked ? c_DateFormat : " ";
+            base.OnValueChanged(e);
         }
 
         public Appearance Appearance
@@ -204,11 +217,13 @@ namespace Infragistics.Win.UltraWinEditors
                 if (value == null || value == DBNull.Value || (value is string && ((string)value).Trim().Length == 0))
                 {
                     Checked = false;
+                    CustomFormat = " ";
                     return;
                 }
                 DateTime d = value is DateTime ? (DateTime)value : Convert.ToDateTime(value, CultureInfo.CurrentCulture);
                 base.Value = Clamp(d);
                 Checked = true;
+                CustomFormat = c_DateFormat;
             }
         }
 

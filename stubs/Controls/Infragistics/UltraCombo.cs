@@ -101,6 +101,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         public event EventHandler ValueChanged;
 
+        /// <summary>The size of a combo the designer gives none.</summary>
+        protected override System.Drawing.Size DefaultSize
+        {
+            get { return new System.Drawing.Size(100, 21); }
+        }
+
         /// <summary>The inner ComboBox.</summary>
         public ComboBox ComboBox
         {
