@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using DormeVan.Common.Data;
 using DormeVan.WinForeignTrade;
@@ -18,37 +17,6 @@ namespace DormeVan.Tests
 	/// </summary>
 	public class BillTests
 	{
-		private static Timer boxes;
-
-		/// <summary>Logs on as the start does; message boxes shown inside a bill dialog are answered too.</summary>
-		internal static void LogOn(string operatorID = "admin", string password = "admin123")
-		{
-			Service.Start();
-			Modal.Watch();
-			if (boxes == null)
-			{
-				// The fixture's watcher is busy while it runs a dialog handler; this one answers
-				// the message boxes the bill screen shows meanwhile.
-				boxes = new Timer();
-				boxes.Interval = 50;
-				boxes.Tick += delegate
-				{
-					foreach (Form form in Application.OpenForms)
-					{
-						FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-						if (text != null && form.Modal && form.Visible && form.DialogResult == DialogResult.None)
-						{
-							Modal.Messages.Add((string)text.GetValue(form));
-							form.DialogResult = Modal.Answer;
-							return;
-						}
-					}
-				};
-				boxes.Start();
-			}
-			Assert.True(Program.LogOn(operatorID, password));
-		}
-
 		/// <summary>A new SH job of customer CG0001 (seller CG0002) with the given fee lines:
 		/// direction, partner, currency, amount, fee type, branch each.</summary>
 		internal static string NewJob(params object[] lines)
@@ -123,19 +91,9 @@ namespace DormeVan.Tests
 			return (string)account.Tables["Account"].Rows[0]["AccountID"];
 		}
 
-		internal static T Field<T>(object owner, string name)
-		{
-			Type type = owner.GetType();
-			while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) == null)
-			{
-				type = type.BaseType;
-			}
-			return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
-		}
-
 		internal static void Click(object form, string button)
 		{
-			Field<Button>(form, button).PerformClick();
+			Session.Field<Button>(form, button).PerformClick();
 			Modal.Pump();
 		}
 
@@ -148,7 +106,7 @@ namespace DormeVan.Tests
 			job.MdiParent = main;
 			job.Show();
 			Modal.Pump();
-			Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(job, "ultraTabControl1");
+			Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Session.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(job, "ultraTabControl1");
 			tabs.SelectedTab = tabs.Tabs[tab];
 			Modal.Pump();
 			return job;
@@ -184,14 +142,14 @@ namespace DormeVan.Tests
 
 		internal static void ShowTab(object form, int index)
 		{
-			Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
+			Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Session.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
 			tabs.SelectedTab = tabs.Tabs[index];
 			Modal.Pump();
 		}
 
 		internal static UltraCombo Combo(object form, string name)
 		{
-			return Field<UltraCombo>(form, name);
+			return Session.Field<UltraCombo>(form, name);
 		}
 
 		private static DataTable Lines(string jobID)
@@ -202,7 +160,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void NewBillFromJobFeesIsSavedAndItsLinesLocked()
 		{
-			LogOn();
+			Session.LogOn();
 			string jobID = NewJob(
 				"Income", "CG0001", "RMB", 1200m, "CT000008", "SH",
 				"Income", "CG0001", "RMB", 500m, "CT000012", "SH",
@@ -222,20 +180,20 @@ namespace DormeVan.Tests
 					// Only partners with unbilled lines (CG0002: the goods payout the job screen adds).
 					Assert.Equal(new[] { "CG0001", "CG0002", "CG0004" }, Values(coagent, "CoagentID"));
 					coagent.Value = "CG0001";
-					Assert.Equal(Convert.ToString(bill.dsJob.Tables["FTJob"].Rows[0]["CustomerPIC"]), Field<Control>(bill, "UTEAttn").Text);
-					Assert.Equal("021-61000010", Field<Control>(bill, "UTETel").Text);
+					Assert.Equal(Convert.ToString(bill.dsJob.Tables["FTJob"].Rows[0]["CustomerPIC"]), Session.Field<Control>(bill, "UTEAttn").Text);
+					Assert.Equal("021-61000010", Session.Field<Control>(bill, "UTETel").Text);
 					UltraCombo money = Combo(bill, "UCAccountMoneyType");
 					Assert.Contains("RMB", Values(money, "MoneyTypeID"));
 					Modal.Messages.Clear();
 					money.Value = "RMB";
 					Modal.Pump();
 					Assert.Contains("提醒：该合作伙伴有佣金！", Modal.Messages);
-					UltraGrid grid = Field<UltraGrid>(bill, "UGBalance");
+					UltraGrid grid = Session.Field<UltraGrid>(bill, "UGBalance");
 					Assert.Equal(3, grid.Rows.Count);
 					Assert.Equal("Income", Combo(bill, "UCBalanceDirection").Value);
-					Assert.Equal(1400m, Convert.ToDecimal(Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(bill, "UNEInvoiceAmount").Value));
-					Assert.Equal("RMB 1400", Field<Control>(bill, "UTESumLower").Text);
-					Assert.Equal("人民币 壹仟肆佰元整", Field<Control>(bill, "UTESumUpper").Text);
+					Assert.Equal(1400m, Convert.ToDecimal(Session.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(bill, "UNEInvoiceAmount").Value));
+					Assert.Equal("RMB 1400", Session.Field<Control>(bill, "UTESumLower").Text);
+					Assert.Equal("人民币 壹仟肆佰元整", Session.Field<Control>(bill, "UTESumUpper").Text);
 
 					// Remove the commission line (fee tab): the total follows; Refresh keeps the removal.
 					ShowTab(bill, 1);
@@ -243,18 +201,18 @@ namespace DormeVan.Tests
 					Click(bill, "UBDelete");
 					Click(bill, "UBRefresh");
 					Assert.Equal(2, grid.Rows.Count);
-					Assert.Equal(1700m, Convert.ToDecimal(Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(bill, "UNEInvoiceAmount").Value));
+					Assert.Equal(1700m, Convert.ToDecimal(Session.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(bill, "UNEInvoiceAmount").Value));
 
 					Modal.Messages.Clear();
 					Click(bill, "UBSave");
 					Assert.Contains("保存成功！", Modal.Messages);
 					Assert.Equal("M", bill.mode);
 					Assert.True(Combo(bill, "UCCoagent").ReadOnly);
-					Assert.False(Field<Button>(bill, "UBDelete").Enabled);
+					Assert.False(Session.Field<Button>(bill, "UBDelete").Enabled);
 				});
 
 				// Back on the job screen: the bill list and the fee lines reload; billed lines are locked (pink).
-				UltraGrid invoices = Field<UltraGrid>(job, "UGInvoice");
+				UltraGrid invoices = Session.Field<UltraGrid>(job, "UGInvoice");
 				Assert.Equal(2, invoices.Rows.Count);
 				accountID = Convert.ToString(invoices.Rows[1].Cells["AccountID"].Value);
 				Assert.Equal(1700m, Convert.ToDecimal(invoices.Rows[1].Cells["InvoiceAmount"].Value));
@@ -266,7 +224,7 @@ namespace DormeVan.Tests
 				Assert.Equal("FTBalanceBill", account["TemplateID"]);
 				Assert.Equal("SH", account["AccountBranchID"]);
 				Assert.Equal("Normal", account["PayApplyResultID"]);
-				UltraGrid income = Field<UltraGrid>(job, "UGFTFeeIncome");
+				UltraGrid income = Session.Field<UltraGrid>(job, "UGFTFeeIncome");
 				Assert.Equal(Color.LightPink, RowOf(income, "CT000008").Appearance.BackColor);
 				job.Close();
 			}
@@ -275,7 +233,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void NewBillNeedsAnExistingCustomer()
 		{
-			LogOn();
+			Session.LogOn();
 			using (frmMain main = new frmMain())
 			{
 				main.Show();
@@ -298,7 +256,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void BillOpensWithItsValuesSavesChangesAndVoidsAfterConfirming()
 		{
-			LogOn();
+			Session.LogOn();
 			string jobID = NewJob(
 				"Income", "CG0001", "RMB", 800m, "CT000008", "SH",
 				"Payout", "CG0001", "RMB", 200m, "FT0024", "SH");
@@ -316,11 +274,11 @@ namespace DormeVan.Tests
 					Assert.Equal("RMB", Combo(bill, "UCAccountMoneyType").Value);
 					Assert.Equal("Normal", Combo(bill, "UCAccountStatus").Value);
 					Assert.Equal("上海远洋贸易有限公司", Combo(bill, "UCInvoiceHeader").Text);
-					Assert.Equal(2, Field<UltraGrid>(bill, "UGBalance").Rows.Count);
-					Assert.Equal("人民币 陆佰元整", Field<Control>(bill, "UTESumUpper").Text);
-					Assert.True(Field<Button>(bill, "UBSave").Enabled);
+					Assert.Equal(2, Session.Field<UltraGrid>(bill, "UGBalance").Rows.Count);
+					Assert.Equal("人民币 陆佰元整", Session.Field<Control>(bill, "UTESumUpper").Text);
+					Assert.True(Session.Field<Button>(bill, "UBSave").Enabled);
 
-					Field<Control>(bill, "UTEInvoiceMemo").Text = "新备注";
+					Session.Field<Control>(bill, "UTEInvoiceMemo").Text = "新备注";
 					Click(bill, "UBSave");
 					Assert.Contains("保存成功！", Modal.Messages);
 					Assert.Equal("新备注", WSLayer.GetAccountByAccountID(accountID).Tables["Account"].Rows[0]["Memo"]);
@@ -337,7 +295,7 @@ namespace DormeVan.Tests
 					Assert.Equal("Disabled", WSLayer.GetAccountByAccountID(accountID).Tables["Account"].Rows[0]["AccountStatusID"]);
 				});
 				Assert.Equal(0, Lines(jobID).Select("AccountID IS NOT NULL").Length);
-				Assert.Equal(0, Field<UltraGrid>(job, "UGInvoice").Rows.Count);
+				Assert.Equal(0, Session.Field<UltraGrid>(job, "UGInvoice").Rows.Count);
 				job.Close();
 			}
 		}
@@ -345,7 +303,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void DisabledBillIsRefusedAndLockedBillsShowWhy()
 		{
-			LogOn();
+			Session.LogOn();
 			string jobID = NewJob(
 				"Income", "CG0001", "RMB", 100m, "FT0024", "SH",
 				"Income", "CG0003", "RMB", 100m, "FT0024", "SH",
@@ -362,7 +320,7 @@ namespace DormeVan.Tests
 			{
 				main.Show();
 				frmForeignTradeMng job = OpenJob(main, jobID);
-				UltraGrid invoices = Field<UltraGrid>(job, "UGInvoice");
+				UltraGrid invoices = Session.Field<UltraGrid>(job, "UGInvoice");
 				Choose(invoices, "AccountID", disabled);
 				bool opened = false;
 				Modal.OnDialog = delegate(Form f) { opened = true; f.DialogResult = DialogResult.Cancel; };
@@ -379,8 +337,8 @@ namespace DormeVan.Tests
 					Choose(invoices, "AccountID", ids[i]);
 					InBill(job, "UBInvoiceModify", delegate(frmFTJobAccountMng bill)
 					{
-						Assert.Equal(tip, Field<Control>(bill, "ULTip").Text);
-						Assert.False(Field<Button>(bill, "UBSave").Enabled);
+						Assert.Equal(tip, Session.Field<Control>(bill, "ULTip").Text);
+						Assert.False(Session.Field<Button>(bill, "UBSave").Enabled);
 						Assert.True(Combo(bill, "UCAccountStatus").ReadOnly);
 					});
 				}
@@ -391,7 +349,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void SaveChecksAndTheTotalsDirection()
 		{
-			LogOn();
+			Session.LogOn();
 			object[] lines = new object[31 * 6];
 			for (int i = 0; i < 31; i++)
 			{
@@ -414,24 +372,24 @@ namespace DormeVan.Tests
 					Modal.Pump();
 					// Payout 160 over income 150: direction Payout, amount unsigned.
 					Assert.Equal("Payout", Combo(bill, "UCBalanceDirection").Value);
-					Assert.Equal(10m, Convert.ToDecimal(Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(bill, "UNEInvoiceAmount").Value));
-					Assert.Equal("人民币 壹拾元整", Field<Control>(bill, "UTESumUpper").Text);
+					Assert.Equal(10m, Convert.ToDecimal(Session.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(bill, "UNEInvoiceAmount").Value));
+					Assert.Equal("人民币 壹拾元整", Session.Field<Control>(bill, "UTESumUpper").Text);
 
-					Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(bill, "UCEIsTaxInvoice").Checked = true;
+					Session.Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(bill, "UCEIsTaxInvoice").Checked = true;
 					Click(bill, "UBSave");
 					Assert.Contains("需开税票，请输入发票抬头！", Modal.Messages);
-					Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(bill, "UCEIsTaxInvoice").Checked = false;
+					Session.Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(bill, "UCEIsTaxInvoice").Checked = false;
 					Click(bill, "UBSave");
 					Assert.Contains("纳入帐单的费用项不能超过30项！", Modal.Messages);
 					Assert.Equal("N", bill.mode);
 
 					// One payout line less: income equals payout, which counts as Income.
 					ShowTab(bill, 1);
-					UltraGrid grid = Field<UltraGrid>(bill, "UGBalance");
+					UltraGrid grid = Session.Field<UltraGrid>(bill, "UGBalance");
 					grid.ActiveRow = grid.Rows[30];
 					Click(bill, "UBDelete");
 					Assert.Equal("Income", Combo(bill, "UCBalanceDirection").Value);
-					Assert.Equal("人民币 零元整", Field<Control>(bill, "UTESumUpper").Text);
+					Assert.Equal("人民币 零元整", Session.Field<Control>(bill, "UTESumUpper").Text);
 					Modal.Messages.Clear();
 					Click(bill, "UBSave");
 					Assert.Contains("保存成功！", Modal.Messages);
@@ -444,7 +402,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void InvoiceHeadersFollowThePartnerAndPayApplyFillsTheBankAccount()
 		{
-			LogOn();
+			Session.LogOn();
 			string jobID = NewJob(
 				"Income", "CG0001", "RMB", 100m, "FT0024", "SH",
 				"Income", "CG0005", "RMB", 100m, "FT0024", "SH");
@@ -465,10 +423,10 @@ namespace DormeVan.Tests
 					Assert.Contains("保存成功！", Modal.Messages);
 					Assert.Equal(1, WebServicesLayer.GetCoagentInvoiceHeaderByCondition("WHERE CoagentID='CG0005' AND InvoiceHeader='" + header + "'").Tables[0].Rows.Count);
 
-					Infragistics.Win.UltraWinEditors.UltraCheckEditor payApply = Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(bill, "UCEIsPayApply");
-					DataRow account = Field<DataSet>(bill, "dsAccount").Tables["Account"].Rows[0];
+					Infragistics.Win.UltraWinEditors.UltraCheckEditor payApply = Session.Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(bill, "UCEIsPayApply");
+					DataRow account = Session.Field<DataSet>(bill, "dsAccount").Tables["Account"].Rows[0];
 					payApply.Checked = true;
-					Assert.Equal("中国银行上海分行  4000-9999-0001", Field<Control>(bill, "UTECoagentBankAccount").Text);
+					Assert.Equal("中国银行上海分行  4000-9999-0001", Session.Field<Control>(bill, "UTECoagentBankAccount").Text);
 					Assert.Equal("Applying", account["PayApplyResultID"]);
 					payApply.Checked = false;
 					Assert.Equal("Normal", account["PayApplyResultID"]);
@@ -480,19 +438,19 @@ namespace DormeVan.Tests
 		[Fact]
 		public void OtherBranchesLinesNeedTheRightToBeBilled()
 		{
-			LogOn();
+			Session.LogOn();
 			string jobID = NewJob(
 				"Income", "CG0001", "RMB", 100m, "FT0024", "SH",
 				"Income", "CG0006", "RMB", 100m, "FT0024", "SZ");
 			try
 			{
 				Assert.Equal(new[] { "CG0001", "CG0006" }, NewBillPartners(jobID));
-				LogOn("clerk", "clerk123");
+				Session.LogOn("clerk", "clerk123");
 				Assert.Equal(new[] { "CG0006" }, NewBillPartners(jobID));
 			}
 			finally
 			{
-				LogOn();
+				Session.LogOn();
 			}
 		}
 
@@ -512,7 +470,7 @@ namespace DormeVan.Tests
 
 		private static void ShowTab(object form, string key)
 		{
-			Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
+			Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Session.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "ultraTabControl1");
 			tabs.SelectedTab = tabs.Tabs[key];
 			Modal.Pump();
 		}
@@ -588,7 +546,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void ContractAndBillPrintTheirData()
 		{
-			BillTests.LogOn();
+			Session.LogOn();
 			string jobID = BillTests.NewJob(
 				"Income", "CG0001", "RMB", 1200m, "CT000008", "SH",
 				"Income", "CG0001", "RMB", 300m, "CT000012", "SH");
@@ -602,7 +560,7 @@ namespace DormeVan.Tests
 				Assert.Contains("BranchNameEN=DormeVan Shanghai Branch", contract);
 				Assert.DoesNotContain("{", contract);
 
-				Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = BillTests.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(job, "ultraTabControl1");
+				Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = Session.Field<Infragistics.Win.UltraWinTabControl.UltraTabControl>(job, "ultraTabControl1");
 				tabs.SelectedTab = tabs.Tabs["Account"];
 				Modal.Pump();
 				BillTests.InBill(job, "UBInvoiceNew", delegate(frmFTJobAccountMng bill)
@@ -622,7 +580,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void TruckSourceOpensForTheJob()
 		{
-			BillTests.LogOn();
+			Session.LogOn();
 			using (frmMain main = new frmMain())
 			{
 				main.Show();

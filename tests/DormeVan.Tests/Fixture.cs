@@ -5,6 +5,8 @@ using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
+using DormeVan.WinMain;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -93,6 +95,32 @@ namespace DormeVan.Tests
 		}
 	}
 
+	/// <summary>The program's start for a test, and the screens' private parts.</summary>
+	public static class Session
+	{
+		/// <summary>Starts the service and the modal watcher, then logs on as the program's start does.</summary>
+		public static void LogOn(string operatorID = "admin", string password = "admin123")
+		{
+			Service.Start();
+			Modal.Watch();
+			Assert.True(Program.LogOn(operatorID, password));
+		}
+
+		/// <summary>A field of a screen or its base (controls and data sets are private).</summary>
+		public static T Field<T>(object owner, string name)
+		{
+			for (Type t = owner.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (f != null)
+				{
+					return (T)f.GetValue(owner);
+				}
+			}
+			throw new MissingFieldException(name);
+		}
+	}
+
 	/// <summary>
 	/// Answers the modal boxes a screen opens (message boxes and dialogs) so a test is never blocked,
 	/// and records the text of each message box.
@@ -132,14 +160,20 @@ namespace DormeVan.Tests
 				FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 				if (text != null)
 				{
+					if (form.DialogResult != DialogResult.None)
+					{
+						continue;
+					}
 					Messages.Add((string)text.GetValue(form));
 					form.DialogResult = Answer;
 				}
 				else if (OnDialog != null)
 				{
+					// Run from the message queue, so this timer goes on answering the message
+					// boxes the dialog shows meanwhile.
 					Action<Form> handler = OnDialog;
 					OnDialog = null;
-					handler(form);
+					form.BeginInvoke(handler, form);
 				}
 				else
 				{

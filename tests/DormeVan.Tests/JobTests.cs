@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using DormeVan.WinForeignTrade;
 using DormeVan.WinMain;
@@ -15,24 +14,9 @@ namespace DormeVan.Tests
 	/// <summary>The foreign-trade job screen (frmForeignTradeMng), opened from the job list as the program does.</summary>
 	public class JobTests
 	{
-		internal static T F<T>(object o, string name)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-				if (f != null)
-				{
-					return (T)f.GetValue(o);
-				}
-			}
-			throw new MissingFieldException(name);
-		}
-
 		internal static frmMain Start()
 		{
-			Service.Start();
-			Modal.Watch();
-			Assert.True(Program.LogOn("admin", "admin123"));
+			Session.LogOn();
 			frmMain main = new frmMain();
 			main.Show();
 			((ToolStripMenuItem)main.MainMenuStrip.Items[0]).DropDownItems[0].PerformClick();
@@ -43,7 +27,7 @@ namespace DormeVan.Tests
 		internal static frmForeignTradeMng NewJob(frmMain main)
 		{
 			frmForeignTradeList list = FindList(main);
-			F<UltraButton>(list, "UBNew").PerformClick();
+			Session.Field<UltraButton>(list, "UBNew").PerformClick();
 			Modal.Pump();
 			return (frmForeignTradeMng)main.ActiveMdiChild;
 		}
@@ -52,8 +36,8 @@ namespace DormeVan.Tests
 		internal static frmForeignTradeMng OpenJob(frmMain main, string id)
 		{
 			frmForeignTradeList list = FindList(main);
-			F<UltraButton>(list, "UBSearch").PerformClick();
-			UltraGrid grid = F<UltraGrid>(list, "UGList");
+			Session.Field<UltraButton>(list, "UBSearch").PerformClick();
+			UltraGrid grid = Session.Field<UltraGrid>(list, "UGList");
 			foreach (UltraGridRow row in grid.Rows)
 			{
 				if ((string)row.Cells["FTJobID"].Value == id)
@@ -62,7 +46,7 @@ namespace DormeVan.Tests
 				}
 			}
 			Assert.Equal(id, grid.ActiveRow.Cells["FTJobID"].Value);
-			F<UltraButton>(list, "UBModify").PerformClick();
+			Session.Field<UltraButton>(list, "UBModify").PerformClick();
 			Modal.Pump();
 			return (frmForeignTradeMng)main.ActiveMdiChild;
 		}
@@ -82,13 +66,13 @@ namespace DormeVan.Tests
 		private static void Save(frmForeignTradeMng job)
 		{
 			Modal.Messages.Clear();
-			F<UltraButton>(job, "UBSave").PerformClick();
+			Session.Field<UltraButton>(job, "UBSave").PerformClick();
 			Modal.Pump();
 		}
 
 		private static void Tab(frmForeignTradeMng job, string key)
 		{
-			UltraTabControl tabs = F<UltraTabControl>(job, "ultraTabControl1");
+			UltraTabControl tabs = Session.Field<UltraTabControl>(job, "ultraTabControl1");
 			tabs.SelectedTab = tabs.Tabs[key];
 			Modal.Pump();
 		}
@@ -102,11 +86,11 @@ namespace DormeVan.Tests
 		private static frmForeignTradeMng SavedJob(frmMain main)
 		{
 			frmForeignTradeMng job = NewJob(main);
-			F<UltraCombo>(job, "UCCustomer").Value = "CG0001";
-			F<UltraCombo>(job, "UCSellers").Value = "CG0002";
+			Session.Field<UltraCombo>(job, "UCCustomer").Value = "CG0001";
+			Session.Field<UltraCombo>(job, "UCSellers").Value = "CG0002";
 			Save(job);
 			Assert.Equal(new[] { "保存成功!" }, Modal.Messages.ToArray());
-			string id = F<UltraTextEditor>(job, "UTEFTJodID").Text;
+			string id = Session.Field<UltraTextEditor>(job, "UTEFTJodID").Text;
 			job.Close();
 			return OpenJob(main, id);
 		}
@@ -119,20 +103,20 @@ namespace DormeVan.Tests
 				frmForeignTradeMng job = NewJob(main);
 				Assert.Equal("新增外贸作业", job.Text);
 				Assert.Equal("N", job.mode);
-				UltraCombo status = F<UltraCombo>(job, "UCFTJobStatusID");
+				UltraCombo status = Session.Field<UltraCombo>(job, "UCFTJobStatusID");
 				Assert.Equal("Normal", status.Value);
 				Assert.False(status.Enabled);
-				Assert.Equal("admin", F<UltraCombo>(job, "UCCreator").Value);
-				Assert.Equal("SH", F<UltraCombo>(job, "UCBranchID").Value);
-				Assert.Equal(Helper.GetSysTime().Date, ((DateTime)F<UltraDateTimeEditor>(job, "UDTECreateTime").Value).Date);
-				Assert.Equal(Helper.GetSysTime().Date, ((DateTime)F<UltraDateTimeEditor>(job, "UDTEDeliveryTime").Value).Date);
-				Assert.StartsWith("FTSH", F<UltraTextEditor>(job, "UTEFTJodID").Text);
-				Assert.True(F<UltraCheckEditor>(job, "UCEIsOrder").Checked);
-				Assert.Equal("CT000001", F<UltraCombo>(job, "UCFeeType1").Value);
-				Assert.Equal("CT000016", F<UltraCombo>(job, "UCFeeType10").Value);
+				Assert.Equal("admin", Session.Field<UltraCombo>(job, "UCCreator").Value);
+				Assert.Equal("SH", Session.Field<UltraCombo>(job, "UCBranchID").Value);
+				Assert.Equal(Helper.GetSysTime().Date, ((DateTime)Session.Field<UltraDateTimeEditor>(job, "UDTECreateTime").Value).Date);
+				Assert.Equal(Helper.GetSysTime().Date, ((DateTime)Session.Field<UltraDateTimeEditor>(job, "UDTEDeliveryTime").Value).Date);
+				Assert.StartsWith("FTSH", Session.Field<UltraTextEditor>(job, "UTEFTJodID").Text);
+				Assert.True(Session.Field<UltraCheckEditor>(job, "UCEIsOrder").Checked);
+				Assert.Equal("CT000001", Session.Field<UltraCombo>(job, "UCFeeType1").Value);
+				Assert.Equal("CT000016", Session.Field<UltraCombo>(job, "UCFeeType10").Value);
 				// A second new job gets the next number.
-				string first = F<UltraTextEditor>(job, "UTEFTJodID").Text;
-				Assert.NotEqual(first, F<UltraTextEditor>(NewJob(main), "UTEFTJodID").Text);
+				string first = Session.Field<UltraTextEditor>(job, "UTEFTJodID").Text;
+				Assert.NotEqual(first, Session.Field<UltraTextEditor>(NewJob(main), "UTEFTJodID").Text);
 			}
 		}
 
@@ -143,32 +127,32 @@ namespace DormeVan.Tests
 			{
 				frmForeignTradeMng job = OpenJob(main, "FTSH24110001");
 				Assert.Equal("外贸作业(FTSH24110001)", job.Text);
-				Assert.Equal("CG0001", F<UltraCombo>(job, "UCCustomer").Value);
-				Assert.Equal("陈先生", F<UltraCombo>(job, "UCCustomerPIC").Text);
-				Assert.Equal("021-61000010", F<UltraTextEditor>(job, "UTECustomerTEL").Text);
-				Assert.Equal("CG0002", F<UltraCombo>(job, "UCSellers").Value);
-				Assert.Equal("CG0003", F<UltraCombo>(job, "UCCarrier").Value);
-				Assert.Equal("数控机床", F<UltraTextEditor>(job, "UTEGoodsName").Text);
-				Assert.Equal(100000m, Convert.ToDecimal(F<UltraNumericEditor>(job, "UNETotalValue").Value));
-				Assert.Equal(12.5m, Convert.ToDecimal(F<UltraNumericEditor>(job, "UNEWeight").Value));
-				Assert.Equal("CG0004", F<UltraCombo>(job, "UCInsureCompany").Value);
-				Assert.Equal(500m, Convert.ToDecimal(F<UltraNumericEditor>(job, "UNEInsureFee").Value));
-				Assert.Equal(3000m, Convert.ToDecimal(F<UltraNumericEditor>(job, "UNEAgentFee").Value));
-				Assert.Equal("DEHAM", F<UltraCombo>(job, "UCStartingPort").Value);
-				Assert.Equal("ALL", F<UltraOptionSet>(job, "ultraOptionSet1").Value);
-				Assert.Equal(new DateTime(2024, 11, 10), F<UltraDateTimeEditor>(job, "UDTEDeliveryTime").Value);
+				Assert.Equal("CG0001", Session.Field<UltraCombo>(job, "UCCustomer").Value);
+				Assert.Equal("陈先生", Session.Field<UltraCombo>(job, "UCCustomerPIC").Text);
+				Assert.Equal("021-61000010", Session.Field<UltraTextEditor>(job, "UTECustomerTEL").Text);
+				Assert.Equal("CG0002", Session.Field<UltraCombo>(job, "UCSellers").Value);
+				Assert.Equal("CG0003", Session.Field<UltraCombo>(job, "UCCarrier").Value);
+				Assert.Equal("数控机床", Session.Field<UltraTextEditor>(job, "UTEGoodsName").Text);
+				Assert.Equal(100000m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(job, "UNETotalValue").Value));
+				Assert.Equal(12.5m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(job, "UNEWeight").Value));
+				Assert.Equal("CG0004", Session.Field<UltraCombo>(job, "UCInsureCompany").Value);
+				Assert.Equal(500m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(job, "UNEInsureFee").Value));
+				Assert.Equal(3000m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(job, "UNEAgentFee").Value));
+				Assert.Equal("DEHAM", Session.Field<UltraCombo>(job, "UCStartingPort").Value);
+				Assert.Equal("ALL", Session.Field<UltraOptionSet>(job, "ultraOptionSet1").Value);
+				Assert.Equal(new DateTime(2024, 11, 10), Session.Field<UltraDateTimeEditor>(job, "UDTEDeliveryTime").Value);
 				// Customs slot 3 is CT000004: its payout line shows in the slot.
-				Assert.Equal(800m, Convert.ToDecimal(F<UltraNumericEditor>(job, "UNEFeePayout3").Value));
-				Assert.Equal(3, F<UltraGrid>(job, "UGFTFeeIncome").Rows.Count);
-				Assert.Equal(3, F<UltraGrid>(job, "UGFTFeePayout").Rows.Count);
-				Assert.Contains("应收合计", F<UltraGrid>(job, "UGFTFeeIncome").SummaryText);
-				Assert.Equal(0, F<UltraGrid>(job, "UGInvoice").Rows.Count);
-				UltraTabControl tabs = F<UltraTabControl>(job, "ultraTabControl1");
+				Assert.Equal(800m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(job, "UNEFeePayout3").Value));
+				Assert.Equal(3, Session.Field<UltraGrid>(job, "UGFTFeeIncome").Rows.Count);
+				Assert.Equal(3, Session.Field<UltraGrid>(job, "UGFTFeePayout").Rows.Count);
+				Assert.Contains("应收合计", Session.Field<UltraGrid>(job, "UGFTFeeIncome").SummaryText);
+				Assert.Equal(0, Session.Field<UltraGrid>(job, "UGInvoice").Rows.Count);
+				UltraTabControl tabs = Session.Field<UltraTabControl>(job, "ultraTabControl1");
 				foreach (string key in new[] { "General", "Contract", "Customs", "Fee", "Account", "Memo" })
 				{
 					Assert.True(tabs.Tabs[key].Visible, key);
 				}
-				Assert.Equal(1, F<UltraGrid>(OpenJob(main, "FTSH24110002"), "UGInvoice").Rows.Count);
+				Assert.Equal(1, Session.Field<UltraGrid>(OpenJob(main, "FTSH24110002"), "UGInvoice").Rows.Count);
 			}
 		}
 
@@ -180,33 +164,33 @@ namespace DormeVan.Tests
 				frmForeignTradeMng job = NewJob(main);
 				Save(job);
 				Assert.Equal(new[] { "请选择客户!" }, Modal.Messages.ToArray());
-				F<UltraCombo>(job, "UCCustomer").Value = "CG0001";
+				Session.Field<UltraCombo>(job, "UCCustomer").Value = "CG0001";
 				Save(job);
 				Assert.Equal(new[] { "请选择外商!" }, Modal.Messages.ToArray());
-				F<UltraCombo>(job, "UCSellers").Value = "CG0002";
-				F<UltraTextEditor>(job, "UTEGoodsName").Text = "测试货物";
-				F<UltraNumericEditor>(job, "UNEWeight").Value = 4m;
-				F<UltraNumericEditor>(job, "UNEUnitPrice").Value = 250m;
-				F<UltraNumericEditor>(job, "UNEAgentFee").Value = 700m;
-				F<UltraCombo>(job, "UCCarrier").Value = "CG0003";
+				Session.Field<UltraCombo>(job, "UCSellers").Value = "CG0002";
+				Session.Field<UltraTextEditor>(job, "UTEGoodsName").Text = "测试货物";
+				Session.Field<UltraNumericEditor>(job, "UNEWeight").Value = 4m;
+				Session.Field<UltraNumericEditor>(job, "UNEUnitPrice").Value = 250m;
+				Session.Field<UltraNumericEditor>(job, "UNEAgentFee").Value = 700m;
+				Session.Field<UltraCombo>(job, "UCCarrier").Value = "CG0003";
 				Save(job);
 				Assert.Equal(new[] { "保存成功!" }, Modal.Messages.ToArray());
-				string id = F<UltraTextEditor>(job, "UTEFTJodID").Text;
+				string id = Session.Field<UltraTextEditor>(job, "UTEFTJodID").Text;
 				Assert.Equal("M", job.mode);
 				Assert.Equal("外贸作业(" + id + ")", job.Text);
 				// Saved again in mode "M", from the Fee tab.
 				Tab(job, "Fee");
-				F<UltraTextEditor>(job, "UTEGoodsName").Text = "改后货物";
+				Session.Field<UltraTextEditor>(job, "UTEGoodsName").Text = "改后货物";
 				Save(job);
 				Assert.Equal(new[] { "保存成功!" }, Modal.Messages.ToArray());
 				job.Close();
 
 				frmForeignTradeMng again = OpenJob(main, id);
-				Assert.Equal("改后货物", F<UltraTextEditor>(again, "UTEGoodsName").Text);
-				Assert.Equal("CG0001", F<UltraCombo>(again, "UCCustomer").Value);
-				Assert.Equal("陈先生", F<UltraCombo>(again, "UCCustomerPIC").Text);
-				Assert.Equal("CG0003", F<UltraCombo>(again, "UCCarrier").Value);
-				Assert.Equal(1000m, Convert.ToDecimal(F<UltraNumericEditor>(again, "UNETotalValue").Value));
+				Assert.Equal("改后货物", Session.Field<UltraTextEditor>(again, "UTEGoodsName").Text);
+				Assert.Equal("CG0001", Session.Field<UltraCombo>(again, "UCCustomer").Value);
+				Assert.Equal("陈先生", Session.Field<UltraCombo>(again, "UCCustomerPIC").Text);
+				Assert.Equal("CG0003", Session.Field<UltraCombo>(again, "UCCarrier").Value);
+				Assert.Equal(1000m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(again, "UNETotalValue").Value));
 				Assert.Equal(1000m, Convert.ToDecimal(Lines(again, "Income", "CT000006")[0]["Amount"]));
 				Assert.Equal("CG0002", Lines(again, "Payout", "CT000006")[0]["CoagentID"]);
 				Assert.Equal(700m, Convert.ToDecimal(Lines(again, "Income", "CT000003")[0]["Amount"]));
@@ -219,23 +203,23 @@ namespace DormeVan.Tests
 			using (frmMain main = Start())
 			{
 				frmForeignTradeMng job = NewJob(main);
-				F<UltraCombo>(job, "UCCustomer").Value = "CG0001";
-				UltraCombo pic = F<UltraCombo>(job, "UCCustomerPIC");
+				Session.Field<UltraCombo>(job, "UCCustomer").Value = "CG0001";
+				UltraCombo pic = Session.Field<UltraCombo>(job, "UCCustomerPIC");
 				Assert.Equal("陈先生", pic.Text);
 				Assert.Equal(2, pic.Rows.Count);
-				Assert.Equal("021-61000010", F<UltraTextEditor>(job, "UTECustomerTEL").Text);
+				Assert.Equal("021-61000010", Session.Field<UltraTextEditor>(job, "UTECustomerTEL").Text);
 				pic.Value = "CC000002";
-				Assert.Equal("021-61000020", F<UltraTextEditor>(job, "UTECustomerTEL").Text);
-				Assert.Equal("021-61000001", F<UltraTextEditor>(job, "UTECustomerFAX").Text);
-				Assert.Equal("13600000002", F<UltraTextEditor>(job, "UTECustomerMobile").Text);
-				Assert.Equal("liu@ocean.example", F<UltraTextEditor>(job, "UTECustomerEmail").Text);
-				Assert.Equal("", F<UltraTextEditor>(job, "UTECustomerMsn").Text);
-				F<UltraCombo>(job, "UCSellers").Value = "CG0002";
-				Assert.Equal("Hans Müller", F<UltraCombo>(job, "UCSellersPIC").Text);
-				Assert.Equal("+49-170-0000001", F<UltraTextEditor>(job, "UTESellersMobile").Text);
-				F<UltraCombo>(job, "UCCarrier").Value = "CG0003";
-				Assert.Equal("周先生", F<UltraCombo>(job, "UCCarrierPIC").Text);
-				Assert.Equal("zhou@cosco.example", F<UltraTextEditor>(job, "UTECarrierEmail").Text);
+				Assert.Equal("021-61000020", Session.Field<UltraTextEditor>(job, "UTECustomerTEL").Text);
+				Assert.Equal("021-61000001", Session.Field<UltraTextEditor>(job, "UTECustomerFAX").Text);
+				Assert.Equal("13600000002", Session.Field<UltraTextEditor>(job, "UTECustomerMobile").Text);
+				Assert.Equal("liu@ocean.example", Session.Field<UltraTextEditor>(job, "UTECustomerEmail").Text);
+				Assert.Equal("", Session.Field<UltraTextEditor>(job, "UTECustomerMsn").Text);
+				Session.Field<UltraCombo>(job, "UCSellers").Value = "CG0002";
+				Assert.Equal("Hans Müller", Session.Field<UltraCombo>(job, "UCSellersPIC").Text);
+				Assert.Equal("+49-170-0000001", Session.Field<UltraTextEditor>(job, "UTESellersMobile").Text);
+				Session.Field<UltraCombo>(job, "UCCarrier").Value = "CG0003";
+				Assert.Equal("周先生", Session.Field<UltraCombo>(job, "UCCarrierPIC").Text);
+				Assert.Equal("zhou@cosco.example", Session.Field<UltraTextEditor>(job, "UTECarrierEmail").Text);
 			}
 		}
 
@@ -247,33 +231,33 @@ namespace DormeVan.Tests
 				frmForeignTradeMng job = NewJob(main);
 				foreach (string box in new[] { "ultraExpandableGroupBox1", "ultraExpandableGroupBox2", "ultraExpandableGroupBox3" })
 				{
-					F<UltraExpandableGroupBox>(job, box).Expanded = true;
+					Session.Field<UltraExpandableGroupBox>(job, box).Expanded = true;
 				}
-				F<UltraButton>(job, "UBPICSave1").PerformClick();
-				F<UltraButton>(job, "UBPICSave2").PerformClick();
-				F<UltraButton>(job, "UBPICSave3").PerformClick();
+				Session.Field<UltraButton>(job, "UBPICSave1").PerformClick();
+				Session.Field<UltraButton>(job, "UBPICSave2").PerformClick();
+				Session.Field<UltraButton>(job, "UBPICSave3").PerformClick();
 				Assert.Equal(new[] { "没有选择客户!", "没有选择外商!", "没有选择船公司!" }, Modal.Messages.ToArray());
-				UltraCombo pic = F<UltraCombo>(job, "UCSellersPIC");
-				F<UltraCombo>(job, "UCSellers").Value = "CG0007";
+				UltraCombo pic = Session.Field<UltraCombo>(job, "UCSellersPIC");
+				Session.Field<UltraCombo>(job, "UCSellers").Value = "CG0007";
 				pic.Text = "";
 				Modal.Messages.Clear();
-				F<UltraButton>(job, "UBPICSave2").PerformClick();
+				Session.Field<UltraButton>(job, "UBPICSave2").PerformClick();
 				Assert.Equal(new[] { "联系人的姓名不能为空!" }, Modal.Messages.ToArray());
 
 				string name = "新联系人" + Guid.NewGuid().ToString("N").Substring(0, 6);
 				pic.Text = name;
-				F<UltraTextEditor>(job, "UTESellersTel").Text = "111";
-				F<UltraTextEditor>(job, "UTECustomerTEL").Text = "999";
+				Session.Field<UltraTextEditor>(job, "UTESellersTel").Text = "111";
+				Session.Field<UltraTextEditor>(job, "UTECustomerTEL").Text = "999";
 				Modal.Messages.Clear();
-				F<UltraButton>(job, "UBPICSave2").PerformClick();
+				Session.Field<UltraButton>(job, "UBPICSave2").PerformClick();
 				Assert.Equal(new[] { "联系人保存成功!" }, Modal.Messages.ToArray());
 				DataRow[] saved = WebServicesLayer.GetCoagentContactByCoagentID("CG0007").Tables["CoagentContact"].Select("ContactName='" + name + "'");
 				Assert.Equal("111", saved[0]["ContactPhone"]);
 				// The reloaded list has it; choosing it and saving again updates the same contact.
 				pic.Text = name;
 				Assert.Equal(saved[0]["CoagentContactID"], pic.Value);
-				F<UltraTextEditor>(job, "UTESellersTel").Text = "222";
-				F<UltraButton>(job, "UBPICSave2").PerformClick();
+				Session.Field<UltraTextEditor>(job, "UTESellersTel").Text = "222";
+				Session.Field<UltraButton>(job, "UBPICSave2").PerformClick();
 				saved = WebServicesLayer.GetCoagentContactByCoagentID("CG0007").Tables["CoagentContact"].Select("ContactName='" + name + "'");
 				Assert.Single(saved);
 				Assert.Equal("222", saved[0]["ContactPhone"]);
@@ -286,18 +270,18 @@ namespace DormeVan.Tests
 			using (frmMain main = Start())
 			{
 				frmForeignTradeMng job = NewJob(main);
-				F<UltraNumericEditor>(job, "UNEWeight").Value = 2m;
-				F<UltraNumericEditor>(job, "UNEUnitPrice").Value = 3.5m;
-				Assert.Equal(7m, Convert.ToDecimal(F<UltraNumericEditor>(job, "UNETotalValue").Value));
-				UltraDateTimeEditor delivery = F<UltraDateTimeEditor>(job, "UDTEDeliveryTime");
+				Session.Field<UltraNumericEditor>(job, "UNEWeight").Value = 2m;
+				Session.Field<UltraNumericEditor>(job, "UNEUnitPrice").Value = 3.5m;
+				Assert.Equal(7m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(job, "UNETotalValue").Value));
+				UltraDateTimeEditor delivery = Session.Field<UltraDateTimeEditor>(job, "UDTEDeliveryTime");
 				delivery.Value = new DateTime(2025, 3, 1);
-				F<UltraNumericEditor>(job, "UNENOD").Value = 10;
-				Assert.Equal(new DateTime(2025, 3, 11), F<UltraDateTimeEditor>(job, "UDTEActiveTime").Value);
+				Session.Field<UltraNumericEditor>(job, "UNENOD").Value = 10;
+				Assert.Equal(new DateTime(2025, 3, 11), Session.Field<UltraDateTimeEditor>(job, "UDTEActiveTime").Value);
 				delivery.Value = new DateTime(2025, 4, 1);
-				Assert.Equal(new DateTime(2025, 4, 11), F<UltraDateTimeEditor>(job, "UDTEActiveTime").Value);
+				Assert.Equal(new DateTime(2025, 4, 11), Session.Field<UltraDateTimeEditor>(job, "UDTEActiveTime").Value);
 
-				UltraOptionSet transit = F<UltraOptionSet>(job, "UOSFTTransitMode");
-				UltraTextEditor refer2 = F<UltraTextEditor>(job, "UTEReferNumber2");
+				UltraOptionSet transit = Session.Field<UltraOptionSet>(job, "UOSFTTransitMode");
+				UltraTextEditor refer2 = Session.Field<UltraTextEditor>(job, "UTEReferNumber2");
 				transit.Value = "T00002";
 				Assert.True(refer2.Enabled);
 				refer2.Text = "R2";
@@ -305,23 +289,23 @@ namespace DormeVan.Tests
 				Assert.False(refer2.Enabled);
 				Assert.Equal("", refer2.Text);
 
-				UltraOptionSet feeMode = F<UltraOptionSet>(job, "ultraOptionSet1");
+				UltraOptionSet feeMode = Session.Field<UltraOptionSet>(job, "ultraOptionSet1");
 				feeMode.Value = "ALONE";
-				Assert.True(F<UltraNumericEditor>(job, "UNEFeeIncome3").Enabled);
-				Assert.True(F<UltraNumericEditor>(job, "UNEFeeIncome8").Enabled);
+				Assert.True(Session.Field<UltraNumericEditor>(job, "UNEFeeIncome3").Enabled);
+				Assert.True(Session.Field<UltraNumericEditor>(job, "UNEFeeIncome8").Enabled);
 				feeMode.Value = "ALL";
-				Assert.False(F<UltraNumericEditor>(job, "UNEFeeIncome5").Enabled);
-				Assert.False(F<UltraNumericEditor>(job, "UNEFeeIncome6").Enabled);
-				Assert.True(F<UltraNumericEditor>(job, "UNEFeeIncome1").Enabled);
+				Assert.False(Session.Field<UltraNumericEditor>(job, "UNEFeeIncome5").Enabled);
+				Assert.False(Session.Field<UltraNumericEditor>(job, "UNEFeeIncome6").Enabled);
+				Assert.True(Session.Field<UltraNumericEditor>(job, "UNEFeeIncome1").Enabled);
 
 				// A total typed by hand is kept: loading the job does not recompute it.
-				F<UltraCombo>(job, "UCCustomer").Value = "CG0001";
-				F<UltraCombo>(job, "UCSellers").Value = "CG0002";
-				F<UltraNumericEditor>(job, "UNETotalValue").Value = 9m;
+				Session.Field<UltraCombo>(job, "UCCustomer").Value = "CG0001";
+				Session.Field<UltraCombo>(job, "UCSellers").Value = "CG0002";
+				Session.Field<UltraNumericEditor>(job, "UNETotalValue").Value = 9m;
 				Save(job);
-				frmForeignTradeMng again = OpenJob(main, F<UltraTextEditor>(job, "UTEFTJodID").Text);
-				Assert.Equal(9m, Convert.ToDecimal(F<UltraNumericEditor>(again, "UNETotalValue").Value));
-				Assert.Equal(new DateTime(2025, 4, 11), F<UltraDateTimeEditor>(again, "UDTEActiveTime").Value);
+				frmForeignTradeMng again = OpenJob(main, Session.Field<UltraTextEditor>(job, "UTEFTJodID").Text);
+				Assert.Equal(9m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(again, "UNETotalValue").Value));
+				Assert.Equal(new DateTime(2025, 4, 11), Session.Field<UltraDateTimeEditor>(again, "UDTEActiveTime").Value);
 			}
 		}
 
@@ -331,19 +315,19 @@ namespace DormeVan.Tests
 			using (frmMain main = Start())
 			{
 				frmForeignTradeMng job = NewJob(main);
-				F<UltraCombo>(job, "UCCustomer").Value = "CG0001";
-				F<UltraCombo>(job, "UCSellers").Value = "CG0002";
+				Session.Field<UltraCombo>(job, "UCCustomer").Value = "CG0001";
+				Session.Field<UltraCombo>(job, "UCSellers").Value = "CG0002";
 				Tab(job, "Customs");
-				F<UltraCombo>(job, "UCMoneyType1").Value = "RMB";
-				F<UltraNumericEditor>(job, "UNEFeeIncome1").Value = 100m;
-				F<UltraCombo>(job, "UCCustom1").Value = "CG0008";
-				F<UltraNumericEditor>(job, "UNEFeePayout1").Value = 40m;
-				F<UltraCombo>(job, "UCMoneyType2").Value = "Dollar";
-				F<UltraNumericEditor>(job, "UNEFeeIncome2").Value = 30m;
+				Session.Field<UltraCombo>(job, "UCMoneyType1").Value = "RMB";
+				Session.Field<UltraNumericEditor>(job, "UNEFeeIncome1").Value = 100m;
+				Session.Field<UltraCombo>(job, "UCCustom1").Value = "CG0008";
+				Session.Field<UltraNumericEditor>(job, "UNEFeePayout1").Value = 40m;
+				Session.Field<UltraCombo>(job, "UCMoneyType2").Value = "Dollar";
+				Session.Field<UltraNumericEditor>(job, "UNEFeeIncome2").Value = 30m;
 				Tab(job, "Fee");
 				Assert.Equal(100m, Convert.ToDecimal(Lines(job, "Income", "CT000001")[0]["Amount"]));
 				Assert.Equal("CG0008", Lines(job, "Payout", "CT000001")[0]["CoagentID"]);
-				UltraGrid income = F<UltraGrid>(job, "UGFTFeeIncome");
+				UltraGrid income = Session.Field<UltraGrid>(job, "UGFTFeeIncome");
 				Assert.Equal("报关费", income.Rows[0].Cells["FTFeeTypeID"].Text);
 				Assert.Contains("人民币 100.00", income.SummaryText);
 				Assert.Contains("美元 30.00", income.SummaryText);
@@ -358,7 +342,7 @@ namespace DormeVan.Tests
 				}
 				Assert.Equal("admin", Lines(job, "Income", "CT000001")[0]["UpdateID"]);
 				// A new row gets the grid's defaults.
-				F<Button>(income, "addButton").PerformClick();
+				Session.Field<Button>(income, "addButton").PerformClick();
 				UltraGridRow added = income.ActiveRow;
 				Assert.Equal("Income", added.Cells["BalanceDirectionID"].Value);
 				Assert.Equal("RMB", added.Cells["MoneyTypeID"].Value);
@@ -367,18 +351,18 @@ namespace DormeVan.Tests
 				added.Cells["FTFeeTypeID"].Value = "FT0024";
 				added.Cells["CoagentID"].Value = "CG0001";
 				added.Cells["Amount"].Value = 12m;
-				added.Cells["FTJobID"].Value = F<UltraTextEditor>(job, "UTEFTJodID").Text;
+				added.Cells["FTJobID"].Value = Session.Field<UltraTextEditor>(job, "UTEFTJodID").Text;
 				Tab(job, "General");
-				Assert.Equal(150m, Convert.ToDecimal(F<UltraNumericEditor>(job, "UNEFeeIncome1").Value));
+				Assert.Equal(150m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(job, "UNEFeeIncome1").Value));
 
 				Save(job);
 				Assert.Equal(new[] { "保存成功!" }, Modal.Messages.ToArray());
-				frmForeignTradeMng again = OpenJob(main, F<UltraTextEditor>(job, "UTEFTJodID").Text);
-				Assert.Equal(150m, Convert.ToDecimal(F<UltraNumericEditor>(again, "UNEFeeIncome1").Value));
-				Assert.Equal(40m, Convert.ToDecimal(F<UltraNumericEditor>(again, "UNEFeePayout1").Value));
-				Assert.Equal("Dollar", F<UltraCombo>(again, "UCMoneyType2").Value);
+				frmForeignTradeMng again = OpenJob(main, Session.Field<UltraTextEditor>(job, "UTEFTJodID").Text);
+				Assert.Equal(150m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(again, "UNEFeeIncome1").Value));
+				Assert.Equal(40m, Convert.ToDecimal(Session.Field<UltraNumericEditor>(again, "UNEFeePayout1").Value));
+				Assert.Equal("Dollar", Session.Field<UltraCombo>(again, "UCMoneyType2").Value);
 				Assert.Equal(12m, Convert.ToDecimal(Lines(again, "Income", "FT0024")[0]["Amount"]));
-				Assert.Equal(job.dsFTJobBalance.Tables["FTJobBalance"].Select("BalanceDirectionID='Income'").Length, F<UltraGrid>(again, "UGFTFeeIncome").Rows.Count);
+				Assert.Equal(job.dsFTJobBalance.Tables["FTJobBalance"].Select("BalanceDirectionID='Income'").Length, Session.Field<UltraGrid>(again, "UGFTFeeIncome").Rows.Count);
 			}
 		}
 
@@ -399,10 +383,10 @@ namespace DormeVan.Tests
 			using (frmMain main = Start())
 			{
 				frmForeignTradeMng job = OpenJob(main, "FTSH24110002");
-				Assert.True(F<UltraNumericEditor>(job, "UNEAgentFee").ReadOnly);
-				Assert.False(F<UltraNumericEditor>(job, "UNEWeight").ReadOnly);
+				Assert.True(Session.Field<UltraNumericEditor>(job, "UNEAgentFee").ReadOnly);
+				Assert.False(Session.Field<UltraNumericEditor>(job, "UNEWeight").ReadOnly);
 				Tab(job, "Fee");
-				UltraGrid income = F<UltraGrid>(job, "UGFTFeeIncome");
+				UltraGrid income = Session.Field<UltraGrid>(job, "UGFTFeeIncome");
 				UltraGridRow billed = null;
 				foreach (UltraGridRow row in income.Rows)
 				{
@@ -430,24 +414,23 @@ namespace DormeVan.Tests
 			using (frmMain main = Start())
 			{
 				frmForeignTradeMng job = NewJob(main);
-				F<UltraCombo>(job, "UCCustomer").Value = "CG0001";
-				F<UltraCombo>(job, "UCSellers").Value = "CG0002";
-				F<UltraNumericEditor>(job, "UNEAgentFee").Value = 80m;
+				Session.Field<UltraCombo>(job, "UCCustomer").Value = "CG0001";
+				Session.Field<UltraCombo>(job, "UCSellers").Value = "CG0002";
+				Session.Field<UltraNumericEditor>(job, "UNEAgentFee").Value = 80m;
 				Save(job);
 				Lines(job, "Income", "CT000003")[0]["IsAuditing"] = true;
 				Lines(job, "Payout", "CT000006")[0]["IsAuditing"] = true;
 				Save(job);
-				id = F<UltraTextEditor>(job, "UTEFTJodID").Text;
+				id = Session.Field<UltraTextEditor>(job, "UTEFTJodID").Text;
 				// With MA15NC08 the audited fee may still be changed.
 				job = OpenJob(main, id);
 				Tab(job, "Fee");
-				EditCell(F<UltraGrid>(job, "UGFTFeeIncome"), FindRow(F<UltraGrid>(job, "UGFTFeeIncome"), "CT000003"), "Amount", "90");
+				EditCell(Session.Field<UltraGrid>(job, "UGFTFeeIncome"), FindRow(Session.Field<UltraGrid>(job, "UGFTFeeIncome"), "CT000003"), "Amount", "90");
 				Assert.Equal(90m, Convert.ToDecimal(Lines(job, "Income", "CT000003")[0]["Amount"]));
 			}
 			try
 			{
-				Modal.Watch();
-				Assert.True(Program.LogOn("clerk", "clerk123"));
+				Session.LogOn("clerk", "clerk123");
 				using (frmMain main = new frmMain())
 				{
 					main.Show();
@@ -457,15 +440,15 @@ namespace DormeVan.Tests
 					job.MdiParent = main;
 					job.Show();
 					Modal.Pump();
-					UltraTabControl tabs = F<UltraTabControl>(job, "ultraTabControl1");
+					UltraTabControl tabs = Session.Field<UltraTabControl>(job, "ultraTabControl1");
 					Assert.False(tabs.Tabs["Fee"].Visible);
 					Assert.False(tabs.Tabs["General"].Visible);
-					UltraGrid income = F<UltraGrid>(job, "UGFTFeeIncome");
+					UltraGrid income = Session.Field<UltraGrid>(job, "UGFTFeeIncome");
 					EditCell(income, FindRow(income, "CT000003"), "Amount", "70");
 					Assert.Equal(new[] { "不能修改已审核费用" }, Modal.Messages.ToArray());
 					Assert.Equal(80m, Convert.ToDecimal(Lines(job, "Income", "CT000003")[0]["Amount"]));
 					Modal.Messages.Clear();
-					UltraGrid payout = F<UltraGrid>(job, "UGFTFeePayout");
+					UltraGrid payout = Session.Field<UltraGrid>(job, "UGFTFeePayout");
 					payout.ActiveRow = FindRow(payout, "CT000006");
 					payout.DeleteSelectedRows();
 					Assert.Equal(new[] { "不能删除已审核费用!" }, Modal.Messages.ToArray());
@@ -496,7 +479,7 @@ namespace DormeVan.Tests
 			using (frmMain main = Start())
 			{
 				frmForeignTradeMng job = NewJob(main);
-				F<UltraCombo>(job, "UCCustomer").Value = "CG0001";
+				Session.Field<UltraCombo>(job, "UCCustomer").Value = "CG0001";
 				Tab(job, "Fee");
 				Modal.OnDialog = delegate (Form f)
 				{
@@ -515,9 +498,9 @@ namespace DormeVan.Tests
 							((UltraNumericEditor)c).Value = 6m;
 						}
 					}
-					F<UltraButton>(input, "UBOK").PerformClick();
+					Session.Field<UltraButton>(input, "UBOK").PerformClick();
 				};
-				F<UltraButton>(job, "UBTFeeInput").PerformClick();
+				Session.Field<UltraButton>(job, "UBTFeeInput").PerformClick();
 				Assert.Empty(Modal.Messages);
 				Assert.Null(Modal.OnDialog);
 				DataRow[] lines = Lines(job, "Payout", "CT000007");
@@ -525,7 +508,7 @@ namespace DormeVan.Tests
 				Assert.Equal("Dollar", lines[0]["MoneyTypeID"]);
 				Assert.Equal("CG0001", lines[0]["CoagentID"]);
 				Assert.Single(Lines(job, "Payout", "CT000010"));
-				Assert.NotNull(FindRow(F<UltraGrid>(job, "UGFTFeePayout"), "CT000007"));
+				Assert.NotNull(FindRow(Session.Field<UltraGrid>(job, "UGFTFeePayout"), "CT000007"));
 			}
 		}
 	}

@@ -26,9 +26,7 @@ namespace DormeVan.Tests
 
 		private static frmMain LogOnAndStart(string operatorID, string password)
 		{
-			Service.Start();
-			Modal.Watch();
-			Assert.True(Program.LogOn(operatorID, password));
+			Session.LogOn(operatorID, password);
 			return new frmMain();
 		}
 

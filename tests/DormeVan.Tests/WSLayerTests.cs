@@ -21,13 +21,6 @@ namespace DormeVan.Tests
 	/// </summary>
 	public class WSLayerTests
 	{
-		private static void LogOn()
-		{
-			Service.Start();
-			Modal.Watch();
-			Assert.True(Program.LogOn("admin", "admin123"));
-		}
-
 		/// <summary>Saves a new job of branch SH through SaveFTJob2 with one fee line (CG0008, RMB,
 		/// income) per amount; job and fees are the server's rows afterwards.</summary>
 		private static string SaveNewJob(out DataSet job, out DataSet fees, params decimal[] amounts)
@@ -90,7 +83,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void AccountCalls()
 		{
-			LogOn();
+			Session.LogOn();
 			DataSet job, fees;
 			string jobID = SaveNewJob(out job, out fees, 100m, 200m, 300m);
 			DataTable lines = fees.Tables[0];
@@ -128,7 +121,7 @@ namespace DormeVan.Tests
 		public void PartnerCalls()
 		{
 			// WSLayer has no call that makes a partner: these read the seeded ones.
-			LogOn();
+			Session.LogOn();
 			DataTable one = WSLayer.GetCoagentByCoagentID("CG0004").Tables[0];
 			Assert.Equal("平安保险", Single(one)["CoagentShort"]);
 			DataTable insurers = WSLayer.GetCoagentByCondition("WHERE IsInsure=1").Tables[0];
@@ -141,7 +134,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void JobCalls()
 		{
-			LogOn();
+			Session.LogOn();
 			DataSet job, fees;
 			string id = SaveNewJob(out job, out fees, 10m, 20m);
 			Assert.Equal(id, job.Tables["FTJob"].Rows[0]["FTJobID"]);
@@ -169,7 +162,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void FeeBalanceCalls()
 		{
-			LogOn();
+			Session.LogOn();
 			DataSet job, fees;
 			string jobID = SaveNewJob(out job, out fees);
 			DataSet lines = new FTJobBalanceData();
@@ -194,7 +187,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void ContainerNumberCalls()
 		{
-			LogOn();
+			Session.LogOn();
 			DataSet job, fees;
 			string jobID = SaveNewJob(out job, out fees);
 			DataSet boxes = new DataSet();
@@ -220,7 +213,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void UnknownSessionIsRefusedWithSecurityMessage()
 		{
-			LogOn();
+			Session.LogOn();
 			string session = frmMain.guid;
 			frmMain.guid = Guid.NewGuid().ToString();
 			try
@@ -240,7 +233,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void StaleSaveShowsConcurrencyMessageAndKeepsTheEdits()
 		{
-			LogOn();
+			Session.LogOn();
 			DataSet job, fees;
 			string jobID = SaveNewJob(out job, out fees);
 			DataSet bill = NewBill(WSLayer.NewAccountID(), jobID, 1m);
@@ -260,7 +253,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void RefusedRequestShowsLogicMessage()
 		{
-			LogOn();
+			Session.LogOn();
 			DataSet bill = NewBill("", "FTSH24110001", 1m);
 			DataSet sent = bill;
 			// The stand-in refuses a bill without fee lines (Actor "Logic").
@@ -272,7 +265,7 @@ namespace DormeVan.Tests
 		[Fact]
 		public void UnreachableServerShowsNetworkMessage()
 		{
-			LogOn();
+			Session.LogOn();
 			string saved = SetServiceUrl("http://127.0.0.1:" + FreePort() + "/Service.asmx");
 			try
 			{
@@ -299,7 +292,7 @@ namespace DormeVan.Tests
 		[InlineData(null, WSLayer.IV_EXCEPTION_TEXT)]
 		public void OtherServerAnswersShowTheirMessage(string actor, string expected)
 		{
-			LogOn();
+			Session.LogOn();
 			string fault = "test fault " + Guid.NewGuid().ToString("N");
 			using (FaultServer server = new FaultServer(actor, fault))
 			{
