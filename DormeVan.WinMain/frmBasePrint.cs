@@ -36,6 +36,12 @@ namespace DormeVan.WinMain
 		protected UltraToolbarsManager UTM;
 		private string templateType;
 
+		/// <summary>The template folder beside the program.</summary>
+		private static string TemplateFolder
+		{
+			get { return Path.Combine(Path.GetDirectoryName(typeof(frmBasePrint).Assembly.Location), c_TemplateFolder); }
+		}
+
 		protected frmBasePrint()
 		{
 			this.baseComponents = new System.ComponentModel.Container();
@@ -85,7 +91,7 @@ namespace DormeVan.WinMain
 				this.templateType = value;
 				ComboBoxTool template = (ComboBoxTool)this.UTM.Tools["Template"];
 				template.ValueList.ValueListItems.Clear();
-				string folder = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, c_TemplateFolder), value);
+				string folder = Path.Combine(TemplateFolder, value);
 				if (Directory.Exists(folder))
 				{
 					string[] files = Directory.GetFiles(folder, "*.txt");
@@ -118,7 +124,7 @@ namespace DormeVan.WinMain
 				return;
 			}
 			this.BuildFileData();
-			string templateFile = Path.Combine(Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, c_TemplateFolder), this.templateType), templateID + ".txt");
+			string templateFile = Path.Combine(Path.Combine(TemplateFolder, this.templateType), templateID + ".txt");
 			Printing.FilePrinter.Print(templateFile, this.dsFile);
 		}
 	}

@@ -20,11 +20,17 @@ namespace DormeVan.Tests
 	{
 		private static Process host;
 
+		/// <summary>The tests' build folder (the tests run in the test host's own app domain).</summary>
+		public static string Folder
+		{
+			get { return Path.GetDirectoryName(typeof(Service).Assembly.Location); }
+		}
+
 		public static string RepoRoot
 		{
 			get
 			{
-				string dir = AppDomain.CurrentDomain.BaseDirectory;
+				string dir = Folder;
 				while (!File.Exists(Path.Combine(dir, "DormeVan.slnx")))
 				{
 					dir = Path.GetDirectoryName(dir);
@@ -44,7 +50,7 @@ namespace DormeVan.Tests
 			Uri url = new Uri(System.Configuration.ConfigurationManager.AppSettings[DormeVan.WinMain.frmMain.c_ServiceUriKey]);
 			string site = Path.Combine(RepoRoot, "stubs", "WebService", "site");
 			File.Delete(Path.Combine(site, "App_Data", "DormeVan.db"));
-			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Host.exe");
+			string exe = Path.Combine(Folder, "Host.exe");
 			ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\" " + url.Port + " \"" + site + "\"");
 			info.UseShellExecute = false;
 			info.RedirectStandardOutput = true;
@@ -74,16 +80,42 @@ namespace DormeVan.Tests
 		}
 
 		/// <summary>
-		/// Mono's System.Web swaps in its web configuration system when the first SOAP proxy is made;
-		/// outside a web site it reads the entry program's settings, which a test run has not got.
-		/// Let the swap happen now, then put back the system that reads this assembly's App.config.
+		/// The settings are this assembly's App.config, which the test host (whose own settings are
+		/// in force) would not read. Mono's System.Web also swaps in its web configuration system
+		/// when the first SOAP proxy is made; let that happen first, then put in a system that
+		/// reads DormeVan.Tests.dll.config.
 		/// </summary>
 		private static void KeepTestSettings()
 		{
-			Type manager = typeof(System.Configuration.ConfigurationManager);
-			object settings = manager.GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 			new DormeVan.WinMain.WebService.Service().Dispose();
-			manager.GetMethod("ChangeConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { settings });
+			typeof(System.Configuration.ConfigurationManager).GetMethod("ChangeConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic)
+				.Invoke(null, new object[] { new TestSettings() });
+		}
+
+		/// <summary>The configuration system of the test run: sections from this assembly's config file.</summary>
+		private sealed class TestSettings : System.Configuration.Internal.IInternalConfigSystem
+		{
+			// Named as in Mono's own client system, so a test can change a setting in place.
+			private readonly System.Configuration.Configuration cfg = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(Service).Assembly.Location);
+
+			public object GetSection(string configKey)
+			{
+				System.Configuration.ConfigurationSection section = this.cfg.GetSection(configKey);
+				if (section == null)
+				{
+					return null;
+				}
+				return typeof(System.Configuration.ConfigurationSection).GetMethod("GetRuntimeObject", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(section, null);
+			}
+
+			public void RefreshConfig(string sectionName)
+			{
+			}
+
+			public bool SupportsUserConfig
+			{
+				get { return false; }
+			}
 		}
 
 		public static void Stop()

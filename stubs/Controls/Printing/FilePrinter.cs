@@ -19,9 +19,7 @@ namespace Printing
 		/// </summary>
 		public static string Print(string templateFile, DataSet data)
 		{
-#pragma warning disable 618
-			string folder = System.Configuration.ConfigurationSettings.AppSettings["PrintFolder"];
-#pragma warning restore 618
+			string folder = System.Configuration.ConfigurationManager.AppSettings["PrintFolder"];
 			if (string.IsNullOrEmpty(folder))
 			{
 				folder = Path.GetTempPath();
