@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.IO;
+using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -9,7 +12,7 @@ using DormeVan.Common;
 namespace DormeVan.WinMain
 {
 	/// <summary>
-	/// Base of the list screens: a query bar (saved query schemes, search, set, export, new, modify,
+	/// Base of the list screens: a query bar (saved query schemes, search, export, new, modify,
 	/// close), the list grid and a colour legend. On Load the derived list sets up its grid
 	/// (InitUGList); Search loads it (LoadUGList); choosing a query scheme queries by the scheme's
 	/// factor (QueryByCondition) under the operator's row security (secuString).
@@ -68,6 +71,7 @@ namespace DormeVan.WinMain
 			this.UBModify.Text = "修改";
 			this.UBClose.Text = "关闭";
 			this.UBSearch.Click += new EventHandler(this.UBSearch_Click);
+			this.UBExport.Click += new EventHandler(this.UBExport_Click);
 
 			this.panelQuery.Dock = DockStyle.Top;
 			this.panelQuery.Height = 36;
@@ -171,6 +175,60 @@ namespace DormeVan.WinMain
 			if (this.UGList.ActiveRow != null)
 			{
 				this.UBModify_Click(sender, e);
+			}
+		}
+
+		private static string CsvField(string text)
+		{
+			if (text.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0)
+			{
+				return text;
+			}
+			return "\"" + text.Replace("\"", "\"\"") + "\"";
+		}
+
+		/// <summary>Writes the grid's visible columns (shown texts) to a CSV file chosen by the user.</summary>
+		private void UBExport_Click(object sender, EventArgs e)
+		{
+			if (this.UGList.Rows.Count == 0)
+			{
+				Helper.MsgInformation("没有可导出的记录！");
+				return;
+			}
+			using (SaveFileDialog dialog = new SaveFileDialog())
+			{
+				dialog.Filter = "CSV (*.csv)|*.csv";
+				dialog.FileName = this.Text + ".csv";
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+				{
+					return;
+				}
+				List<UltraGridColumn> columns = new List<UltraGridColumn>();
+				foreach (UltraGridColumn column in this.UGList.DisplayLayout.Bands[0].Columns)
+				{
+					if (!column.Hidden)
+					{
+						columns.Add(column);
+					}
+				}
+				columns.Sort(delegate(UltraGridColumn a, UltraGridColumn b) { return a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition); });
+				StringBuilder csv = new StringBuilder();
+				List<string> fields = new List<string>();
+				foreach (UltraGridColumn column in columns)
+				{
+					fields.Add(CsvField(string.IsNullOrEmpty(column.Header.Caption) ? column.Key : column.Header.Caption));
+				}
+				csv.AppendLine(string.Join(",", fields));
+				foreach (UltraGridRow row in this.UGList.Rows)
+				{
+					fields.Clear();
+					foreach (UltraGridColumn column in columns)
+					{
+						fields.Add(CsvField(row.Cells[column.Key].Text ?? ""));
+					}
+					csv.AppendLine(string.Join(",", fields));
+				}
+				File.WriteAllText(dialog.FileName, csv.ToString(), new UTF8Encoding(true));
 			}
 		}
 	}

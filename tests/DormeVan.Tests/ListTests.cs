@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using DormeVan.WinForeignTrade;
 using DormeVan.WinMain;
@@ -224,6 +225,46 @@ namespace DormeVan.Tests
 				Click(list, "关闭");
 				Assert.True(list.IsDisposed);
 				Assert.Empty(main.MdiChildren);
+			}
+		}
+
+		[Fact]
+		public void ExportWritesTheShownRowsToTheChosenCsvFile()
+		{
+			string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+			try
+			{
+				using (frmMain main = LogOnAndStart("admin", "admin123"))
+				{
+					frmForeignTradeList list = OpenList(main);
+					bool asked = false;
+					Modal.OnDialog = f => { asked = true; f.DialogResult = DialogResult.Cancel; };
+					Click(list, "导出");
+					Assert.Equal(new[] { "没有可导出的记录！" }, Modal.Messages.ToArray());
+					Assert.False(asked);
+					Modal.Watch();
+
+					Click(list, "查询");
+					string defaultName = null;
+					Modal.OnDialog = f =>
+					{
+						ComboBox name = Find<ComboBox>(f, c => c.Text.EndsWith(".csv"));
+						defaultName = name.Text;
+						name.Text = path;
+						((Button)f.AcceptButton).PerformClick();
+					};
+					Click(list, "导出");
+					Assert.Equal("外贸作业列表.csv", defaultName);
+				}
+				string[] lines = File.ReadAllLines(path);
+				Assert.StartsWith("作业号,客户名称,外商,", lines[0]);
+				DataRow customer = frmMain.memoryDB.Tables["Coagent"].Select("CoagentID='CG0001'")[0];
+				Assert.Contains(lines, l => l.StartsWith("FTSH24110001," + customer["CoagentNameCN"] + ","));
+				Assert.DoesNotContain(lines, l => l.StartsWith("FTSZ24110001"));
+			}
+			finally
+			{
+				File.Delete(path);
 			}
 		}
 	}
