@@ -403,45 +403,45 @@ namespace DormeVan.WinForeignTrade
             if (rowBalance.Length > 0)
             {
                 newRow["TaxFee"] = rowBalance[0]["Amount"];
-                // The column gets the raw amount, but the totals below add the value read through
-                // GetDBInt into a float.
-                TaxFee = GHelper.GetDBInt(rowBalance[0]["Amount"]);
+                // The column gets the raw amount, and the totals below add the value read through
+                // GetDBDecimal into a float.
+                TaxFee = (float)GHelper.GetDBDecimal(rowBalance[0]["Amount"]);
             }
             DataRow[] rowBalance2 = this.dsJobBalanceInfo.Tables["FTJobBalance"].Select("BalanceDirectionID='Income' AND FTFeeTypeID='CT000004' AND FTJobID='" + GHelper.GetDBString(row["FTJobID"]) + "'");
             if (rowBalance2.Length > 0)
             {
                 newRow["RateSeaFee"] = rowBalance2[0]["Amount"];
-                RateSeaFee = Helper.GetDBInt(rowBalance2[0]["Amount"]);
+                RateSeaFee = (float)GHelper.GetDBDecimal(rowBalance2[0]["Amount"]);
             }
             DataRow[] rowBalance3 = this.dsJobBalanceInfo.Tables["FTJobBalance"].Select("BalanceDirectionID='Income' AND FTFeeTypeID='CT000016' AND FTJobID='" + GHelper.GetDBString(row["FTJobID"]) + "'");
             if (rowBalance3.Length > 0)
             {
                 newRow["BankFee"] = rowBalance3[0]["Amount"];
-                BankFee = GHelper.GetDBInt(rowBalance3[0]["Amount"]);
+                BankFee = (float)GHelper.GetDBDecimal(rowBalance3[0]["Amount"]);
             }
             DataRow[] rowBalance4 = this.dsJobBalanceInfo.Tables["FTJobBalance"].Select("BalanceDirectionID='Income' AND FTFeeTypeID='CT000003' AND FTJobID='" + GHelper.GetDBString(row["FTJobID"]) + "'");
             if (rowBalance4.Length > 0)
             {
                 newRow["AgentFee"] = rowBalance4[0]["Amount"];
-                AgentFee = GHelper.GetDBInt(rowBalance4[0]["Amount"]);
+                AgentFee = (float)GHelper.GetDBDecimal(rowBalance4[0]["Amount"]);
             }
             DataRow[] rowBalance5 = this.dsJobBalanceInfo.Tables["FTJobBalance"].Select("BalanceDirectionID='Income' AND FTFeeTypeID='CT000006' AND FTJobID='" + GHelper.GetDBString(row["FTJobID"]) + "'");
             if (rowBalance5.Length > 0)
             {
                 newRow["GoodsFee"] = rowBalance5[0]["Amount"];
-                GoodsFee = GHelper.GetDBInt(rowBalance5[0]["Amount"]);
+                GoodsFee = (float)GHelper.GetDBDecimal(rowBalance5[0]["Amount"]);
             }
             DataRow[] rowBalance6 = this.dsJobBalanceInfo.Tables["FTJobBalance"].Select("BalanceDirectionID='Income' AND FTFeeTypeID='CT000012' AND FTJobID='" + GHelper.GetDBString(row["FTJobID"]) + "'");
             if (rowBalance6.Length > 0)
             {
                 newRow["PortFee"] = rowBalance6[0]["Amount"];
-                PortFee = GHelper.GetDBInt(rowBalance6[0]["Amount"]);
+                PortFee = (float)GHelper.GetDBDecimal(rowBalance6[0]["Amount"]);
             }
             DataRow[] rowBalance7 = this.dsJobBalanceInfo.Tables["FTJobBalance"].Select("BalanceDirectionID='Income' AND FTFeeTypeID='CT000011' AND FTJobID='" + GHelper.GetDBString(row["FTJobID"]) + "'");
             if (rowBalance7.Length > 0)
             {
                 newRow["DisinfectionFee"] = rowBalance7[0]["Amount"];
-                DisinfectionFee = GHelper.GetDBInt(rowBalance7[0]["Amount"]);
+                DisinfectionFee = (float)GHelper.GetDBDecimal(rowBalance7[0]["Amount"]);
             }
             // TotalFYFee includes the port and disinfection fees. TotalFee and MainFee leave them
             // out.

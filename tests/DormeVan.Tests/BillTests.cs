@@ -550,7 +550,8 @@ namespace DormeVan.Tests
 			Session.LogOn();
 			string jobID = BillTests.NewJob(
 				"Income", "CG0001", "RMB", 1200m, "CT000008", "SH",
-				"Income", "CG0001", "RMB", 300m, "CT000012", "SH");
+				"Income", "CG0001", "RMB", 300m, "CT000012", "SH",
+				"Income", "CG0001", "RMB", 80.5m, "CT000003", "SH");
 			using (frmMain main = new frmMain())
 			{
 				main.Show();
@@ -573,6 +574,8 @@ namespace DormeVan.Tests
 					Assert.Contains("Customer=远洋贸易", printed);
 					Assert.Contains("关税: 1200", printed);
 					Assert.Contains("港杂费: 300", printed);
+					Assert.Contains("费用合计: 1580.5", printed);
+					Assert.Contains("总计: 1280.5", printed);
 				});
 				job.Close();
 			}
