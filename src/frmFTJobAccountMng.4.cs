@@ -29,11 +29,12 @@ namespace DormeVan.WinForeignTrade
                         if (UCAccountMoneyType.SelectedRow != null)
                         {
                             moneyTypeId = System.Convert.ToString(UCAccountMoneyType.Value);
-                            string sqlConditionAccountMoneyType = "WHERE JobID='" + jobID + "' AND CoagentID='" + coagentId + "' AND MoneyTypeID='" + moneyTypeId + "' AND AccountID IS NULL";
+                            string sqlConditionAccountMoneyType = "WHERE FTJobID='" + jobID + "' AND CoagentID='" + coagentId + "' AND MoneyTypeID='" + moneyTypeId + "' AND AccountID IS NULL";
                             if (!Helper.IsAuthorizedByID("MA10NC12"))
                             {
                                 sqlConditionAccountMoneyType += " AND BranchID='" + frmMain.branchID + "'";
                             }
+                            dsJobBalance = WSLayer.GetFTJobBalanceByCondition(sqlConditionAccountMoneyType);
                             LoadUGBalance();
                         }
                         else

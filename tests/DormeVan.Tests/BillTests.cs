@@ -417,8 +417,14 @@ namespace DormeVan.Tests
 					UltraCombo headers = Combo(bill, "UCInvoiceHeader");
 					Combo(bill, "UCCoagent").Value = "CG0001";
 					Assert.Equal(new[] { "上海远洋贸易有限公司" }, Values(headers, "InvoiceHeader"));
+					Combo(bill, "UCAccountMoneyType").Value = "RMB";
+					Modal.Pump();
 					Combo(bill, "UCCoagent").Value = "CG0005";
 					Assert.Empty(Values(headers, "InvoiceHeader"));
+					// The fee lines follow the partner too, in the chosen currency.
+					UltraGrid lines = Session.Field<UltraGrid>(bill, "UGBalance");
+					Assert.Equal(1, lines.Rows.Count);
+					Assert.Equal("CG0005", Convert.ToString(lines.Rows[0].Cells["CoagentID"].Value));
 					headers.Text = header;
 					Click(bill, "UBSaveInvoiceHeader");
 					Assert.Contains("保存成功！", Modal.Messages);
