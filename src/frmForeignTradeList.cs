@@ -809,6 +809,10 @@ namespace DormeVan.WinForeignTrade
 			{
 				Helper.MsgInformation("没有修改的外贸信息!");	
 			}
+			else if(this.UGList.ActiveRow == null)
+			{
+				Helper.MsgInformation("请选择要修改的外贸信息!");	
+			}
 			else
 			{
 				frmForeignTradeMng oFrmForeignTradeMng = new frmForeignTradeMng();

@@ -212,6 +212,12 @@ namespace DormeVan.Tests
 
 				Click(list, "查询");
 				UltraGrid grid = Grid(list);
+				// Rows shown but none active: asks for one instead of failing.
+				grid.GridView.CurrentCell = null;
+				Modal.Messages.Clear();
+				Click(list, "修改");
+				Assert.Equal(new[] { "请选择要修改的外贸信息!" }, Modal.Messages.ToArray());
+				Modal.Messages.Clear();
 				grid.ActiveRow = RowsByID(grid)["FTSH24120003"];
 				list.Activate();
 				Click(list, "修改");
@@ -220,7 +226,7 @@ namespace DormeVan.Tests
 				Assert.Equal("FTSH24120003", opened.id);
 				Assert.Same(main, opened.MdiParent);
 				opened.Close();
-				Assert.Single(Modal.Messages);
+				Assert.Empty(Modal.Messages);
 
 				Click(list, "关闭");
 				Assert.True(list.IsDisposed);
