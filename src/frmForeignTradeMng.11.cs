@@ -129,12 +129,12 @@ namespace DormeVan.WinForeignTrade
                     if (GHelper.GetDBString(dr[0]["AccountID"]) != "")
                     {
                         this.UNEFeePayout1.ReadOnly = true;
-                        this.UCMoneyType2.ReadOnly = true;
+                        this.UCMoneyType1.ReadOnly = true;
                     }
                     else
                     {
                         this.UNEFeePayout1.ReadOnly = false;
-                        this.UCMoneyType2.ReadOnly = false;
+                        this.UCMoneyType1.ReadOnly = false;
                     }
                 }
             }
@@ -197,24 +197,24 @@ namespace DormeVan.WinForeignTrade
                         this.UCMoneyType3.ReadOnly = false;
                     }
                 }
-                //判断自定义支出类型信息1
-                dr = this.dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + GHelper.GetDBString(this.UCFeeType1.Value) + "' AND BalanceDirectionID='Payout'");
+                //判断自定义支出类型信息3
+                dr = this.dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + GHelper.GetDBString(this.UCFeeType3.Value) + "' AND BalanceDirectionID='Payout'");
                 if (dr.Length > 0)
                 {
                     //判断支出发票
                     if (GHelper.GetDBString(dr[0]["AccountID"]) != "")
                     {
-                        this.UNEFeePayout1.ReadOnly = true;
-                        this.UCMoneyType1.ReadOnly = true;
+                        this.UNEFeePayout3.ReadOnly = true;
+                        this.UCMoneyType3.ReadOnly = true;
                     }
                     else
                     {
-                        this.UNEFeePayout1.ReadOnly = false;
-                        this.UCMoneyType1.ReadOnly = false;
+                        this.UNEFeePayout3.ReadOnly = false;
+                        this.UCMoneyType3.ReadOnly = false;
                     }
                 }
             }
-            // From slot 4 onward, each slot pairs its own income amount, payout amount and
+            // Like the slots before it, slot 4 pairs its own income amount, payout amount and
             // currency control.
             if (this.UCFeeType4.SelectedRow != null)
             {
