@@ -216,11 +216,11 @@ namespace DormeVan.WinForeignTrade
 				}
 				if(!Helper.IsAuthorizedByID("MA15NC08"))
 				{
-                    // Expects at least one FTJobBalance row for this fee type with direction
-                    // Income, since dr[0] is read directly. A row is blocked only if its type
+                    // Looks up the FTJobBalance row for this fee type with direction Income; with
+                    // no such row the check is skipped. A row is blocked only if its type
                     // requires auditing and the row itself is audited.
                     DataRow[] dr = dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='"+ GHelper.GetDBString(row.Cells["FTFeeTypeID"].Value)+"' AND BalanceDirectionID='Income'");
-					if(GHelper.GetDBString(dr[0]["IsAuditing"]) == "True" )
+					if(dr.Length > 0 && GHelper.GetDBString(dr[0]["IsAuditing"]) == "True" )
 					{
 						if(row.Cells["IsAuditing"].Value.ToString() == "True" )
 						{
@@ -248,7 +248,7 @@ namespace DormeVan.WinForeignTrade
                     // Same rule as the income grid, matched against the Payout row of
                     // FTJobBalance.
                     DataRow[] dr = dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='"+ GHelper.GetDBString(row.Cells["FTFeeTypeID"].Value)+"' AND BalanceDirectionID='Payout'");
-					if(GHelper.GetDBString(dr[0]["IsAuditing"]) == "True" )
+					if(dr.Length > 0 && GHelper.GetDBString(dr[0]["IsAuditing"]) == "True" )
 					{
 						if(row.Cells["IsAuditing"].Value.ToString() == "True" )
 						{
@@ -304,7 +304,7 @@ namespace DormeVan.WinForeignTrade
                     // auditing in FTJobBalance, whether or not this row is audited yet. Users with
                     // right MA15NC08 skip the check.
                     DataRow[] dr = dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='"+ GHelper.GetDBString(e.Cell.Row.Cells["FTFeeTypeID"].Value )+"' AND BalanceDirectionID='Income'");				
-					if(GHelper.GetDBString(dr[0]["IsAuditing"]) == "True")
+					if(dr.Length > 0 && GHelper.GetDBString(dr[0]["IsAuditing"]) == "True")
 					{
 						Helper.MsgInformation("不能修改已审核费用");
 						e.Cancel = true;
@@ -338,7 +338,7 @@ namespace DormeVan.WinForeignTrade
                     // Same audit rule as the income grid, but it looks up the Payout direction row
                     // for the fee type.
                     DataRow[] dr = dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + GHelper.GetDBString(e.Cell.Row.Cells["FTFeeTypeID"].Value) + "' AND BalanceDirectionID='Payout'");
-					if (GHelper.GetDBString(dr[0]["IsAuditing"]) == "True")
+					if (dr.Length > 0 && GHelper.GetDBString(dr[0]["IsAuditing"]) == "True")
 					{
 						Helper.MsgInformation("不能修改已审核费用");
 						e.Cancel = true;

@@ -453,6 +453,16 @@ namespace DormeVan.Tests
 					payout.DeleteSelectedRows();
 					Assert.Equal(new[] { "不能删除已审核费用!" }, Modal.Messages.ToArray());
 					Assert.Single(Lines(job, "Payout", "CT000006"));
+					// A new fee line without a fee type yet may be edited and deleted.
+					Modal.Messages.Clear();
+					int count = income.Rows.Count;
+					UltraGridRow fresh = income.DisplayLayout.Bands[0].AddNew();
+					EditCell(income, fresh, "Amount", "5");
+					Assert.Equal(5m, Convert.ToDecimal(fresh.Cells["Amount"].Value));
+					income.ActiveRow = fresh;
+					income.DeleteSelectedRows();
+					Assert.Equal(new[] { "请了选择费用类型!" }, Modal.Messages.ToArray());
+					Assert.Equal(count, income.Rows.Count);
 				}
 			}
 			finally
