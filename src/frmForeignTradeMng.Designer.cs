@@ -95,7 +95,7 @@ namespace DormeVan.WinForeignTrade
             this.ultraLabel45 = new Infragistics.Win.Misc.UltraLabel();
             this.UCDestination = new LHHComLib.ComboBoxHz2Py();
             this.ultraLabel54 = new Infragistics.Win.Misc.UltraLabel();
-            this.EEEEE = new Infragistics.Win.Misc.UltraGroupBox();
+            this.ultraGroupBoxBasicInfo = new Infragistics.Win.Misc.UltraGroupBox();
             this.UDTEGetDeedTime = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
             this.ultraLabel26 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraExpandableGroupBox1 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
@@ -313,8 +313,8 @@ namespace DormeVan.WinForeignTrade
             ((System.ComponentModel.ISupportInitialize)(this.UDTEETD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCStartingPort)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCDestination)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.EEEEE)).BeginInit();
-            this.EEEEE.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBoxBasicInfo)).BeginInit();
+            this.ultraGroupBoxBasicInfo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UDTEGetDeedTime)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraExpandableGroupBox1)).BeginInit();
             this.ultraExpandableGroupBox1.SuspendLayout();
@@ -476,7 +476,7 @@ namespace DormeVan.WinForeignTrade
             this.ultraTabPageControl3.Controls.Add(this.groupBox1);
             this.ultraTabPageControl3.Controls.Add(this.ultraGroupBox7);
             this.ultraTabPageControl3.Controls.Add(this.ultraGroupBox5);
-            this.ultraTabPageControl3.Controls.Add(this.EEEEE);
+            this.ultraTabPageControl3.Controls.Add(this.ultraGroupBoxBasicInfo);
             this.ultraTabPageControl3.Location = new System.Drawing.Point(2, 21);
             this.ultraTabPageControl3.Name = "ultraTabPageControl3";
             this.ultraTabPageControl3.Size = new System.Drawing.Size(776, 395);

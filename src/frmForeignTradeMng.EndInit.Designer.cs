@@ -59,8 +59,8 @@ namespace DormeVan.WinForeignTrade
             ((System.ComponentModel.ISupportInitialize)(this.UDTEETD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCStartingPort)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCDestination)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.EEEEE)).EndInit();
-            this.EEEEE.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBoxBasicInfo)).EndInit();
+            this.ultraGroupBoxBasicInfo.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.UDTEGetDeedTime)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraExpandableGroupBox1)).EndInit();
             this.ultraExpandableGroupBox1.ResumeLayout(false);

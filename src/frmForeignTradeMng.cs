@@ -169,7 +169,7 @@ namespace DormeVan.WinForeignTrade
         private Infragistics.Win.Misc.UltraLabel ultraLabel54;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEUnitPrice;
-        private Infragistics.Win.Misc.UltraGroupBox EEEEE;
+        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBoxBasicInfo;
         private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNENOD;
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTEActiveTime;
         private Infragistics.Win.Misc.UltraLabel ultraLabel26;
