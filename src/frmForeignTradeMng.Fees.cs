@@ -45,7 +45,7 @@ namespace DormeVan.WinForeignTrade
 			// they were.
 			if (UCFeeType1.SelectedRow != null)
 			{
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType1.Value) + "' AND BalanceDirectionID='Income'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType1.Value) + "' AND BalanceDirectionID='Income'");
 				if(drs.Length>0)
 				{
 					UNEFeeIncome1.Value = drs[0]["Amount"];
@@ -58,7 +58,7 @@ namespace DormeVan.WinForeignTrade
 				}
 				// When both an income and a payout row exist, the payout row's currency is the one
 				// left in the slot.
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType1.Value) + "' AND BalanceDirectionID='Payout'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType1.Value) + "' AND BalanceDirectionID='Payout'");
 				if(drs.Length>0)
 				{
 					UNEFeePayout1.Value = drs[0]["Amount"];
@@ -71,7 +71,7 @@ namespace DormeVan.WinForeignTrade
 			}
 			if (UCFeeType2.SelectedRow != null)
 			{
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType2.Value) + "' AND BalanceDirectionID='Income'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType2.Value) + "' AND BalanceDirectionID='Income'");
 				if(drs.Length>0)
 				{
 					UNEFeeIncome2.Value = drs[0]["Amount"];
@@ -81,7 +81,7 @@ namespace DormeVan.WinForeignTrade
 				{
 					UNEFeeIncome2.Value = 0;
 				}
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType2.Value) + "' AND BalanceDirectionID='Payout'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType2.Value) + "' AND BalanceDirectionID='Payout'");
 				if(drs.Length>0)
 				{
 					UNEFeePayout2.Value = drs[0]["Amount"];
@@ -94,7 +94,7 @@ namespace DormeVan.WinForeignTrade
 			}	
 			if (UCFeeType3.SelectedRow != null)
 			{
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType3.Value) + "' AND BalanceDirectionID='Income'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType3.Value) + "' AND BalanceDirectionID='Income'");
 				if(drs.Length>0)
 				{
 					UNEFeeIncome3.Value = drs[0]["Amount"];
@@ -104,7 +104,7 @@ namespace DormeVan.WinForeignTrade
 				{
 					UNEFeeIncome3.Value = 0;
 				}
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType3.Value) + "' AND BalanceDirectionID='Payout'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType3.Value) + "' AND BalanceDirectionID='Payout'");
 				if(drs.Length>0)
 				{
 					UNEFeePayout3.Value = drs[0]["Amount"];
@@ -117,7 +117,7 @@ namespace DormeVan.WinForeignTrade
 			}	
 			if (UCFeeType4.SelectedRow != null)
 			{
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType4.Value) + "' AND BalanceDirectionID='Income'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType4.Value) + "' AND BalanceDirectionID='Income'");
 				if(drs.Length>0)
 				{
 					UNEFeeIncome4.Value = drs[0]["Amount"];
@@ -127,7 +127,7 @@ namespace DormeVan.WinForeignTrade
 				{
 					UNEFeeIncome4.Value = 0;
 				}
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType4.Value) + "' AND BalanceDirectionID='Payout'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType4.Value) + "' AND BalanceDirectionID='Payout'");
 				if(drs.Length>0)
 				{
 					UNEFeePayout4.Value = drs[0]["Amount"];
@@ -140,7 +140,7 @@ namespace DormeVan.WinForeignTrade
 			}	
 			if (UCFeeType5.SelectedRow != null)
 			{
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType5.Value) + "' AND BalanceDirectionID='Income'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType5.Value) + "' AND BalanceDirectionID='Income'");
 				if(drs.Length>0)
 				{
 					UNEFeeIncome5.Value = drs[0]["Amount"];
@@ -150,7 +150,7 @@ namespace DormeVan.WinForeignTrade
 				{
 					UNEFeeIncome5.Value = 0;
 				}
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType5.Value) + "' AND BalanceDirectionID='Payout'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType5.Value) + "' AND BalanceDirectionID='Payout'");
 				if(drs.Length>0)
 				{
 					UNEFeePayout5.Value = drs[0]["Amount"];
@@ -163,7 +163,7 @@ namespace DormeVan.WinForeignTrade
 			}	
 			if (UCFeeType6.SelectedRow != null)
 			{
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType6.Value) + "' AND BalanceDirectionID='Income'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType6.Value) + "' AND BalanceDirectionID='Income'");
 				if(drs.Length>0)
 				{
 					UNEFeeIncome6.Value = drs[0]["Amount"];
@@ -173,7 +173,7 @@ namespace DormeVan.WinForeignTrade
 				{
 					UNEFeeIncome6.Value = 0;
 				}
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType6.Value) + "' AND BalanceDirectionID='Payout'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType6.Value) + "' AND BalanceDirectionID='Payout'");
 				if(drs.Length>0)
 				{
 					UNEFeePayout6.Value = drs[0]["Amount"];
@@ -186,7 +186,7 @@ namespace DormeVan.WinForeignTrade
 			}	
 			if (UCFeeType7.SelectedRow != null)
 			{
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType7.Value) + "' AND BalanceDirectionID='Income'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType7.Value) + "' AND BalanceDirectionID='Income'");
 				if(drs.Length>0)
 				{
 					UNEFeeIncome7.Value = drs[0]["Amount"];
@@ -196,7 +196,7 @@ namespace DormeVan.WinForeignTrade
 				{
 					UNEFeeIncome7.Value = 0;
 				}
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType7.Value) + "' AND BalanceDirectionID='Payout'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType7.Value) + "' AND BalanceDirectionID='Payout'");
 				if(drs.Length>0)
 				{
 					UNEFeePayout7.Value = drs[0]["Amount"];
@@ -209,7 +209,7 @@ namespace DormeVan.WinForeignTrade
 			}	
 			if (UCFeeType8.SelectedRow != null)
 			{
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType8.Value) + "' AND BalanceDirectionID='Income'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType8.Value) + "' AND BalanceDirectionID='Income'");
 				if(drs.Length>0)
 				{
 					UNEFeeIncome8.Value = drs[0]["Amount"];
@@ -219,7 +219,7 @@ namespace DormeVan.WinForeignTrade
 				{
 					UNEFeeIncome8.Value = 0;
 				}
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType8.Value) + "' AND BalanceDirectionID='Payout'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType8.Value) + "' AND BalanceDirectionID='Payout'");
 				if(drs.Length>0)
 				{
 					UNEFeePayout8.Value = drs[0]["Amount"];
@@ -232,7 +232,7 @@ namespace DormeVan.WinForeignTrade
 			}	
 			if (UCFeeType9.SelectedRow != null)
 			{
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType9.Value) + "' AND BalanceDirectionID='Income'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType9.Value) + "' AND BalanceDirectionID='Income'");
 				if(drs.Length>0)
 				{
 					UNEFeeIncome9.Value = drs[0]["Amount"];
@@ -242,7 +242,7 @@ namespace DormeVan.WinForeignTrade
 				{
 					UNEFeeIncome9.Value = 0;
 				}
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType9.Value) + "' AND BalanceDirectionID='Payout'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType9.Value) + "' AND BalanceDirectionID='Payout'");
 				if(drs.Length>0)
 				{
 					UNEFeePayout9.Value = drs[0]["Amount"];
@@ -255,7 +255,7 @@ namespace DormeVan.WinForeignTrade
 			}	
 			if (UCFeeType10.SelectedRow != null)
 			{
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType10.Value) + "' AND BalanceDirectionID='Income'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType10.Value) + "' AND BalanceDirectionID='Income'");
 				if(drs.Length>0)
 				{
 					UNEFeeIncome10.Value = drs[0]["Amount"];
@@ -265,7 +265,7 @@ namespace DormeVan.WinForeignTrade
 				{
 					UNEFeeIncome10.Value = 0;
 				}
-				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString((object)UCFeeType10.Value) + "' AND BalanceDirectionID='Payout'");
+				drs=dsFTJobBalance.Tables["FTJobBalance"].Select("FTFeeTypeID='" + DormeVan.Common.GHelper.GetDBString(UCFeeType10.Value) + "' AND BalanceDirectionID='Payout'");
 				if(drs.Length>0)
 				{
 					UNEFeePayout10.Value = drs[0]["Amount"];
