@@ -2218,7 +2218,7 @@ namespace DormeVan.WinForeignTrade
             this.MinimizeBox = false;
             this.Name = "frmFTJobAccountMng";
             this.Text = "frmJobInvoiceMng";
-            this.Load += new System.EventHandler(this.frmFTJobInvoiceMng_Load);
+            this.Load += new System.EventHandler(this.frmFTJobAccountMng_Load);
             this.Controls.SetChildIndex(this.UDDBPrint, 0);
             this.Controls.SetChildIndex(this.ultraTabControl1, 0);
             this.Controls.SetChildIndex(this.UBSave, 0);

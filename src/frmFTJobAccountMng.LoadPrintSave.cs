@@ -20,7 +20,7 @@ namespace DormeVan.WinForeignTrade
 	public partial class frmFTJobAccountMng : frmBasePrint
 	{
 		#region 初始化
-        private void frmFTJobInvoiceMng_Load(object sender, System.EventArgs e)
+        private void frmFTJobAccountMng_Load(object sender, System.EventArgs e)
         {
             // The flag stays set until defaults are in place, so loading the lines does not
             // overwrite the balance direction.
