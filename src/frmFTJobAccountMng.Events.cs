@@ -189,13 +189,14 @@ namespace DormeVan.WinForeignTrade
                 {
                     string coagentId = System.Convert.ToString(UCCoagent.Value);
                     string moneyTypeId = System.Convert.ToString(UCAccountMoneyType.Value);
-                    string sqlConditionAccountMoneyType = "WHERE JobID='" + jobID + "' AND CoagentID='" + coagentId + "' AND MoneyTypeID='" + moneyTypeId + "' AND AccountID IS NULL";
+                    string sqlConditionAccountMoneyType = "WHERE FTJobID='" + jobID + "' AND CoagentID='" + coagentId + "' AND MoneyTypeID='" + moneyTypeId + "' AND AccountID IS NULL";
                     if (!Helper.IsAuthorizedByID("MA10NC12"))
                     {
                         sqlConditionAccountMoneyType += " AND BranchID='" + frmMain.branchID + "'";
                     }
-                    // Only redisplays the balance already loaded. No new query is made, and
-                    // nothing is shown when that balance is empty.
+                    // Queries the partner's unbilled lines again, so lines removed through
+                    // UBDelete come back; nothing is shown when there are none.
+                    dsJobBalance = WSLayer.GetFTJobBalanceByCondition(sqlConditionAccountMoneyType);
                     if (dsJobBalance.Tables["FTJobBalance"].Rows.Count > 0)
                     {
                         LoadUGBalance();

@@ -196,13 +196,17 @@ namespace DormeVan.Tests
 					Assert.Equal("RMB 1400", Session.Field<Control>(bill, "UTESumLower").Text);
 					Assert.Equal("人民币 壹仟肆佰元整", Session.Field<Control>(bill, "UTESumUpper").Text);
 
-					// Remove the commission line (fee tab): the total follows; Refresh keeps the removal.
+					// Remove the commission line (fee tab): the total follows; Refresh brings it back.
 					ShowTab(bill, 1);
 					grid.ActiveRow = RowOf(grid, "FT0024");
 					Click(bill, "UBDelete");
-					Click(bill, "UBRefresh");
 					Assert.Equal(2, grid.Rows.Count);
 					Assert.Equal(1700m, Convert.ToDecimal(Session.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(bill, "UNEInvoiceAmount").Value));
+					Click(bill, "UBRefresh");
+					Assert.Equal(3, grid.Rows.Count);
+					Assert.Equal(1400m, Convert.ToDecimal(Session.Field<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(bill, "UNEInvoiceAmount").Value));
+					grid.ActiveRow = RowOf(grid, "FT0024");
+					Click(bill, "UBDelete");
 
 					Modal.Messages.Clear();
 					Click(bill, "UBSave");
