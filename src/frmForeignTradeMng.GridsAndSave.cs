@@ -403,7 +403,7 @@ namespace DormeVan.WinForeignTrade
 					{
 						Text = "外贸作业(" + UTEFTJodID.Text + ")";
 						mode = "M";
-						UBTruckSource.Enabled = false;
+						UBTruckSource.Enabled = true;
 					}
 					LoadUGFee();
 				}

@@ -178,6 +178,7 @@ namespace DormeVan.Tests
 				string id = Session.Field<UltraTextEditor>(job, "UTEFTJodID").Text;
 				Assert.Equal("M", job.mode);
 				Assert.Equal("外贸作业(" + id + ")", job.Text);
+				Assert.True(Session.Field<UltraButton>(job, "UBTruckSource").Enabled);
 				// Saved again in mode "M", from the Fee tab.
 				Tab(job, "Fee");
 				Session.Field<UltraTextEditor>(job, "UTEGoodsName").Text = "改后货物";
