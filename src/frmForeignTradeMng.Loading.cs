@@ -321,8 +321,8 @@ namespace DormeVan.WinForeignTrade
 
             // Runs in both modes, after dsFTJobBalance has been created or loaded.
             LoadUGFee();
-            InitFeesControl();
             InitCustomsFee();
+            InitFeesControl();
         }
 
         /// <summary>

@@ -386,6 +386,9 @@ namespace DormeVan.Tests
 				frmForeignTradeMng job = OpenJob(main, "FTSH24110002");
 				Assert.True(Session.Field<UltraNumericEditor>(job, "UNEAgentFee").ReadOnly);
 				Assert.False(Session.Field<UltraNumericEditor>(job, "UNEWeight").ReadOnly);
+				// Slot 9 (CT000012) is billed; slot 1 has no billed line.
+				Assert.True(Session.Field<UltraNumericEditor>(job, "UNEFeeIncome9").ReadOnly);
+				Assert.False(Session.Field<UltraNumericEditor>(job, "UNEFeeIncome1").ReadOnly);
 				Tab(job, "Fee");
 				UltraGrid income = Session.Field<UltraGrid>(job, "UGFTFeeIncome");
 				UltraGridRow billed = null;
